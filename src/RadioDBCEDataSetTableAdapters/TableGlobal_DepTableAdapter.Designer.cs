@@ -1,0 +1,7 @@
+namespace Liberty.RadioDBCEDataSetTableAdapters {
+    public class TableGlobal_DepTableAdapter {
+
+        public TableGlobal_DepTableAdapter() {
+        }
+    }
+}

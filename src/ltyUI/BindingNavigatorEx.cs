@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Liberty.ltyUI
+{
+    /// <summary>
+    /// Let a click on an inactive window reach the controls on the binding navigator,
+    /// namely the "Add" button, instead of only activating the window.
+    /// </summary>
+    class BindingNavigatorEx : BindingNavigator
+    {
+        private const int WM_MOUSEACTIVATE = 0x21;
+
+        /// <summary>
+        /// Passing the container adds the navigator to it, so it is disposed along with the form's
+        /// components.
+        /// </summary>
+        public BindingNavigatorEx(IContainer components)
+            : base(components)
+        {}
+        protected override void WndProc(ref Message m)
+        {
+            // Base handling runs first so its result can be changed. Any result other than
+            // MA_ACTIVATEANDEAT passes through unchanged.
+            base.WndProc(ref m);
+            if(m.Msg == WM_MOUSEACTIVATE)
+            {
+                if(m.Result == (IntPtr)2) //->MA_ACTIVATEANDEAT
+                {
+                    m.Result = (IntPtr)1;//->MA_ACTIVATE
+                }
+            }
+        }
+    }
+}
