@@ -79,9 +79,9 @@ namespace Liberty.ssClasses
             try
             {
                 //Connect to FTP server
-                FTP myFTP = new FTP();
+                OpenFTP.FTP myFTP = new OpenFTP.FTP();
 
-                string sRadioIP = "192.168.9.168";
+                string sRadioIP = ltyConfigItem.RadioIP;
                 string sLoginID = " ";//we need space, otherwise null string will be used by liberty later
                 myFTP.Connect(sRadioIP, sLoginID, "");
 

@@ -1,0 +1,121 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Liberty.ltyClasses;
+using Liberty.ltyEFT;
+using Liberty.ssClasses;
+using Xunit;
+
+namespace Liberty.Tests
+{
+    /// <summary>The EFT client against the stand-in radio (stubs/Radio), started here on 127.0.0.1.</summary>
+    public class RadioLinkTests : IClassFixture<RadioLinkTests.StandInRadio>
+    {
+        /// <summary>Stands for ltyDBManager.Capabilities (same display names) until the data model builds.</summary>
+        [Flags]
+        public enum Capabilities
+        {
+            [DisplayName("None")] none = 0,
+            [DisplayName("CONFIGPW")] configurationPassword = (1 << 0),
+            [DisplayName("HIDELOCK")] hideLockedChannels = (1 << 1),
+        }
+
+        public class StandInRadio : IDisposable
+        {
+            public readonly int Port = FreePort(SocketType.Dgram, ProtocolType.Udp);
+            private readonly Process radio;
+
+            public StandInRadio()
+            {
+                ltyConfigItem.RadioIP = "127.0.0.1";
+                Assert.Equal("127.0.0.1", ltyConfigItem.RadioIP); // never send anywhere else
+                int ftpPort = FreePort(SocketType.Stream, ProtocolType.Tcp);
+                radio = Process.Start(new ProcessStartInfo("mono",
+                    string.Format("\"{0}\" --port {1} --ftp-port {2} --rsn LR123456 --version REV=06.30.05.0007 --version DSP=01.02.03 --caps SQLITE,CONFIGPW",
+                        typeof(Radio.Program).Assembly.Location, Port, ftpPort))
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                var ready = new ManualResetEventSlim();
+                radio.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("Radio ready")) ready.Set(); };
+                radio.BeginOutputReadLine();
+                Assert.True(ready.Wait(20000), "the stand-in radio did not start");
+            }
+
+            public void Dispose()
+            {
+                radio.Kill();
+                radio.WaitForExit();
+                radio.Dispose();
+            }
+        }
+
+        private readonly StandInRadio radio;
+
+        public RadioLinkTests(StandInRadio radio)
+        {
+            this.radio = radio;
+            ltyEFTPacket.CommandPort = radio.Port;
+        }
+
+        private static int FreePort(SocketType type, ProtocolType protocol)
+        {
+            using (var socket = new Socket(AddressFamily.InterNetwork, type, protocol))
+            {
+                socket.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                return ((IPEndPoint)socket.LocalEndPoint).Port;
+            }
+        }
+
+        [Fact]
+        public void SerialNumberAndVersionTableReadBack()
+        {
+            Assert.Equal("LR123456", ltyRadio.GetSerialNumber());
+
+            Hashtable versions;
+            Assert.True(new ltyEFTPacket().EFT_GetVersion(ltyEFTCommandEnum.E_EFT_Originator.E_PcP, out versions));
+            Assert.Equal("06.30.05.0007", versions["REV"]);
+            Assert.Equal("01.02.03", versions["DSP"]);
+        }
+
+        [Fact]
+        public void ConfigurationDownloadedAndUploadedAgainIsTheSame()
+        {
+            string sent = Path.GetTempFileName(), received = Path.GetTempFileName();
+            File.WriteAllText(sent, "<RadioDBCEDataSet><TableGlobal><Name>test</Name></TableGlobal></RadioDBCEDataSet>");
+            var packet = new ltyEFTPacket();
+            double lastPercentage = -1;
+            packet.DownloadToRadio(sent, ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_DownloadConfigFileSQLite,
+                status => lastPercentage = status.PercentageComplete, Capabilities.configurationPassword);
+            Assert.Equal(100, lastPercentage);
+
+            Assert.True(new ltyEFTPacket().UploadConfigFileFromRadio(received, ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_UploadConfigFileSQLite,
+                null, Capabilities.configurationPassword));
+            Assert.Equal(File.ReadAllBytes(sent), File.ReadAllBytes(received));
+        }
+
+        [Fact]
+        public void RadioRefusesAFormatOrCapabilityItLacks()
+        {
+            string file = Path.GetTempFileName();
+            var packet = new ltyEFTPacket();
+            Assert.False(packet.EFT_SupportsEncryptedSessions());
+            Assert.False(packet.EFT_SupportsSqliteSessions(Capabilities.configurationPassword | Capabilities.hideLockedChannels));
+            var e = Assert.ThrowsAny<EFTException>(() => packet.DownloadToRadio(file,
+                ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_DownloadConfigFileEncrypted, null, Capabilities.none));
+            Assert.Contains("Incorrect command syntax", e.Message);
+            Assert.ThrowsAny<EFTException>(() => packet.DownloadToRadio(file,
+                ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_DownloadConfigFileSQLite, null, Capabilities.hideLockedChannels));
+        }
+
+        [Fact]
+        public void NoRadioListeningGivesTheEftTimeOut()
+        {
+            ltyEFTPacket.CommandPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
+            string rsn;
+            Assert.Throws<EFTTimeOutException>(() => new ltyEFTPacket().EFT_GetRSN(ltyEFTCommandEnum.E_EFT_Originator.E_PcP, out rsn));
+        }
+    }
+}
