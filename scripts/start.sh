@@ -1,9 +1,27 @@
 #!/bin/bash
-# Builds if needed and starts the program under Mono.
+# Builds if needed, starts the stand-in radio on 127.0.0.1, points RadioIP at it, then starts the
+# program under Mono (on $DISPLAY, else inside Xvfb). Arguments go to the program (a file to open).
 source "$(dirname "${BASH_SOURCE[0]}")/env.sh"
 cd "$ROOT"
-[ -e src/bin/Debug/net48/Liberty.exe ] || dotnet build src/Liberty.csproj -c Debug -nologo -v q
-if [ ! -e src/bin/Debug/net48/Liberty.exe ]; then
+APP=src/bin/Debug/net48/Liberty.exe
+RADIO=stubs/Radio/bin/Debug/net48/Radio.exe
+[ -e "$APP" ] && [ -e "$RADIO" ] || {
+    dotnet build src/Liberty.csproj -c Debug -nologo -v q
+    dotnet build stubs/Radio/Radio.csproj -c Debug -nologo -v q
+}
+if [ ! -e "$APP" ]; then
     echo "The main window is not in the build yet: Liberty.exe cannot start."
     exit 1
+fi
+# RadioIP lives under the program's own Options key (see ltyConfigItem.cs); Mono keeps it as a folder.
+KEY=$(grep -oP 'CreateSubKey\(@"\K[^"]+' src/ltyClasses/ltyConfigItem.cs | head -1 | tr '\\' '/' | tr 'A-Z' 'a-z')
+mkdir -p "$MONO_REGISTRY_PATH/LocalMachine/$KEY"
+printf '<values>\n<value name="RadioIP"\ntype="string">127.0.0.1</value>\n</values>\n' > "$MONO_REGISTRY_PATH/LocalMachine/$KEY/values.xml"
+mono "$RADIO" --rsn LR000001 --version REV=06.30.05.0001 --caps SQLITE,CONFIGPW &
+RADIO_PID=$!
+trap 'kill $RADIO_PID 2>/dev/null' EXIT
+if [ -n "$DISPLAY" ]; then
+    mono "$APP" "$@"
+else
+    xvfb-run -a mono "$APP" "$@"
 fi
