@@ -21,6 +21,7 @@ namespace Liberty.ltyClasses
             E_SQLiteDatabase,	    //SQL Lite configuration file
             E_ExcelXls,				//Excel config file
             E_Invalid,				//not a valid configuration file
+            E_ClearXML = E_PlainTextXML,	//the save dialog's name for the plain text XML file
         }
 
         /// <summary>

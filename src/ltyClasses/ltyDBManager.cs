@@ -3581,7 +3581,8 @@ namespace Liberty.ltyClasses
             E_IGNORE_HASH_CHECK_CRC32             = 0x8,
             E_IGNORE_SQLITE                      = 0x10,
             E_IGNORE_PASSWORD_UPLOAD             = 0x20,
-            E_IGNORE_PASSWORD_DOWNLOAD           = 0x40
+            E_IGNORE_PASSWORD_DOWNLOAD           = 0x40,
+            E_IGNORE_PRIVATE_CHANNELS            = 0x80
 
         }
         public bool LoadDataTablesFromStream(Stream myStream, List<ltyError> myErrorList, E_FILE_CHECK_FLAGS fileCheckFlags)
@@ -4130,6 +4131,13 @@ namespace Liberty.ltyClasses
 
             [Release("6.10"), DisplayName("CONFIGPW")] configurationPassword = (1 << 0),
             [Release("6.10"), DisplayName("HIDELOCK")] hideLockedChannels = (1 << 1),
+        }
+
+        /// <summary>
+        /// Capabilities this programmer can read from and write to a file, as a bitmask.
+        /// </summary>
+        public static class ImportExportFlags {
+            public const int Supported = (int)(Capabilities.configurationPassword | Capabilities.hideLockedChannels);
         }
 
         public bool performReferentialIntegrityValidation { get; set; }

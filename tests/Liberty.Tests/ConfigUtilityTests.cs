@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using Liberty.ltyClasses;
+using Liberty.ssClasses;
+using ltyEncryption;
+using Norvevo.Pc.Liberty.Feature.Database;
+using Xunit;
+
+namespace Liberty.Tests
+{
+    public class ConfigUtilityTests
+    {
+        // The bank/zone/scanlist name pattern (ltyBank.cs), 1 to 32 characters.
+        static readonly Regex nameRegex = new Regex("[a-zA-Z0-9#/\\+\\*\\-_\\. ]{1,32}");
+
+        [Fact]
+        public void NameRulesRejectEmptyTooLongAndBadCharacters()
+        {
+            string error;
+            Assert.True(ltyStringUtils.isNameValid("Bank 1", nameRegex, 1, 32, out error));
+            Assert.False(ltyStringUtils.isNameValid("", nameRegex, 1, 32, out error));
+            Assert.NotEmpty(error);
+            Assert.False(ltyStringUtils.isNameValid(new string('a', 33), nameRegex, 1, 32, out error));
+            Assert.False(ltyStringUtils.isNameValid("Bank|1", nameRegex, 1, 32, out error));
+        }
+
+        [Fact]
+        public void XmlCrcSkipsTableCrcAndSeesEveryValue()
+        {
+            Func<string, uint> crc = xml => ltyXMLCRC.CalculateCRC32forXml(new MemoryStream(Encoding.UTF8.GetBytes(xml)));
+            uint a = crc("<DS><TableBank><Tag>A</Tag><Id>1</Id></TableBank><TableCRC><X>1</X></TableCRC></DS>");
+            Assert.Equal(a, crc("<DS><TableBank><Tag>A</Tag><Id>1</Id></TableBank><TableCRC><X>2</X></TableCRC></DS>"));
+            Assert.NotEqual(a, crc("<DS><TableBank><Tag>B</Tag><Id>1</Id></TableBank><TableCRC><X>1</X></TableCRC></DS>"));
+        }
+
+        [Fact]
+        public void FileEncryptedWithTheAppKeyIsDetectedAndDecrypts()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string plain = Path.Combine(dir, "c.xml"), cipher = Path.Combine(dir, "c.Lty"), back = Path.Combine(dir, "c.out");
+                File.WriteAllText(plain, "<RadioDBCEDataSet><TableBank><Tag>B1</Tag></TableBank></RadioDBCEDataSet>");
+                ltyEncrypt.EncryptFile(plain, cipher, ltyGlobalConfig.gcPkArray, ltyGlobalConfig.gcIVArray, ltyGlobalConfig.gcCipherMode, ltyGlobalConfig.gcPaddingMode);
+
+                Assert.False(ltyConfigFileValidater.IsXMLDocumentEncrypted(plain));
+                Assert.True(ltyConfigFileValidater.IsXMLDocumentEncrypted(cipher));
+                ltyEncrypt.DecryptFile(cipher, back, ltyGlobalConfig.gcPkArray, ltyGlobalConfig.gcIVArray, ltyGlobalConfig.gcCipherMode, ltyGlobalConfig.gcPaddingMode);
+                Assert.Equal(File.ReadAllBytes(plain), File.ReadAllBytes(back));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void BodyEncryptedUnderAPasswordDoesNotDecryptUnderAnother()
+        {
+            // As the save does: key and IV drawn in turn from PBKDF2 of the password and a salt.
+            byte[] salt = { 1, 2, 3, 4, 5, 6, 7, 8 };
+            Func<string, byte[][]> derive = pw =>
+            {
+                var kdf = new Rfc2898DeriveBytes(pw, salt);
+                return new[] { kdf.GetBytes(ltyGlobalConfig.gcPkArray.Length), kdf.GetBytes(ltyGlobalConfig.gcIVArray.Length) };
+            };
+            byte[] body = Encoding.UTF8.GetBytes("<RadioDBCEDataSet><TableGlobal/></RadioDBCEDataSet>");
+            var right = derive("hash-of-right"); var wrong = derive("hash-of-wrong");
+            var cipher = new MemoryStream();
+            ltyEncrypt.EncryptStream(new MemoryStream(body), cipher, right[0], right[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7);
+
+            var plain = new MemoryStream();
+            ltyEncrypt.DecryptStream(new MemoryStream(cipher.ToArray()), ref plain, right[0], right[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7);
+            Assert.Equal(body, plain.ToArray());
+
+            var bad = new MemoryStream();
+            Assert.ThrowsAny<CryptographicException>(() =>
+                ltyEncrypt.DecryptStream(new MemoryStream(cipher.ToArray()), ref bad, wrong[0], wrong[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7));
+        }
+
+        [Fact]
+        public void FeatureDatabaseFileRoundTripsAndRejectsABadCrc()
+        {
+            var file = new SimpleFeatureDatabaseFile { featureDatabase = new FeatureDatabase { header = new FeatureRecord { serialNumber = 0, product = "HDR", features = "x" } } };
+            file.featureDatabase.addFeatureRecord(new FeatureRecord { serialNumber = 42, product = "A1", features = "0F,extra" });
+            file.featureDatabase.addFeatureRecord(new FeatureRecord { serialNumber = 1234567, product = "B2", features = "FF" });
+            var stream = new MemoryStream();
+            file.writeFileToStream(stream);
+            byte[] bytes = stream.ToArray();
+
+            var back = SimpleFeatureDatabaseFile.loadFileFromStream(new MemoryStream(bytes));
+            Assert.Equal("HDR", back.featureDatabase.header.product);
+            Assert.Equal(new[] { "42,A1,0F,extra", "1234567,B2,FF" }, back.featureDatabase.featureRecords.Select(r => r.ToString()));
+
+            bytes[Array.IndexOf(bytes, (byte)'B')] = (byte)'C';
+            Assert.Throws<InvalidDataException>(() => SimpleFeatureDatabaseFile.loadFileFromStream(new MemoryStream(bytes)));
+        }
+    }
+}
