@@ -1,6 +1,5 @@
 using Liberty.ltyClasses.ltyObjects;
 using Liberty.ltyClasses;
-using Liberty.ltyBoardInfo;
 
 namespace Liberty.ltyEFT
 {
