@@ -1,6 +1,5 @@
 using System;
 using Liberty.ltySqlManaged.SystemKeySql;
-using PureComponents.TreeView;
 using Liberty.ltyClasses.ltyObjects;
 
 namespace Liberty.ltyClasses.ltySysKey

@@ -61,6 +61,16 @@ namespace PureComponents.EntrySet.Controls
     /// <summary>The pop-up tip of a control (its look and text are kept).</summary>
     public class ScreenTip
     {
+        public bool Active { get; set; }
+
+        public string Text { get; set; }
+
+        public string Description { get; set; }
+
+        public Image Image { get; set; }
+
+        public int Width { get; set; }
+
         public Color BackColor { get; set; }
 
         public Color BorderColor { get; set; }
