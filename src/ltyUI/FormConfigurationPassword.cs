@@ -8,7 +8,7 @@ using System.Drawing;
 
 using System.Security.Cryptography;
 
-using RadioDBCEDataSet;
+using static Liberty.RadioDBCEDataSet;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
 using Liberty.ssClasses;

@@ -14,20 +14,13 @@ using System.Collections.Generic;
 using System.IO;
 
 using PureComponents.EntrySet;
-using ltySqlUnmanaged;
 
-using Microsoft.Reporting.WinForms;
 
 using Liberty.ssClasses;
 using Liberty.ssUI;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
 using Liberty.ltyClasses.ltySysKey;
-using Liberty.ltyClasses.ltyReports;
-using Liberty.ltyClasses.ltyObjClasses.ltyTrunkOb;
-using Liberty.ltyClasses.ltyObjClasses.ltyServOb;
-using Liberty.ltyClasses.ltyObjClasses.ltyEquipOb;
-using Liberty.ltyClasses.ltyObjClasses.ltySiteOb;
 
 namespace Liberty.ltyUI
 {

@@ -5,9 +5,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
-using ltySqlManaged;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyObjectManager;
+using static Liberty.ltyClasses.ltyObjectManager;
 
 namespace Liberty.ltyUI
 {

@@ -20,7 +20,7 @@ namespace Liberty.ltyClasses.ltySysKey
          myStopWatch.Start();
       }
 
-      public static DateTime GetCurrentTime(int serialNumber)
+      public static DateTime GetCurrentTime(this int serialNumber)
       {
          DateTime returnValue;
          if (TimeList.TryGetValue(serialNumber, out returnValue))
