@@ -1,7 +1,8 @@
-// Stand-in for the MRUSample library's MRUManager: the recent-files list. The list
-// is kept in the current user's registry under the key the caller passes (subkey "MRU", values
-// File1..FileN, newest first), shown as entries under the menu item the caller passes (names
-// shortened to MaxDisplayNameLength), and a click on an entry calls the client back.
+// Stand-in for the MRUSample library's MRUManager: the recent-files list. The list is kept in
+// the registry under the key the caller passes (in HKEY_LOCAL_MACHINE, where the program keeps
+// its other options; subkey "MRU", values File1..FileN, newest first), shown as entries under
+// the menu item the caller passes (names shortened to MaxDisplayNameLength), and a click on an
+// entry calls the client back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,7 +35,7 @@ namespace MRUSample
             }
         }
 
-        /// <summary>Loads the list from HKCU\registryPath\MRU and shows it under menuItem.</summary>
+        /// <summary>Loads the list from HKLM\registryPath\MRU and shows it under menuItem.</summary>
         public void Initialize(IMRUClient client, ToolStripMenuItem menuItem, string registryPath)
         {
             m_Client = client;
@@ -42,7 +43,7 @@ namespace MRUSample
             m_RegistryPath = registryPath + "\\" + RegSubKey;
             m_Files.Clear();
 
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(m_RegistryPath))
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(m_RegistryPath))
             {
                 if (key != null)
                 {
@@ -80,7 +81,7 @@ namespace MRUSample
         {
             if (m_RegistryPath == null)
                 return;
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(m_RegistryPath))
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(m_RegistryPath))
             {
                 for (int i = 1; i <= MaxNumberOfFiles; i++)
                 {
