@@ -156,5 +156,13 @@ namespace Liberty.ltyClasses
             return ltyEnumHelper.getDisplayName(type);
         }
 
+        /// <summary>
+        /// Reads a stored display name back as its enum value, as ltyEnumHelper.tryParse does.
+        /// </summary>
+        public static bool tryParse<T>(this string value, out T field)
+        {
+            return ltyEnumHelper.tryParse<T>(value, out field);
+        }
+
     }
 }

@@ -104,6 +104,7 @@ namespace Liberty.ltyClasses
         /// </summary>
         public RadioDBCEDataSet.TableChannelIdListRow row
         {
+            get { return myDBRow; }
             set { DataRow = myDBRow = value; }
         }
 

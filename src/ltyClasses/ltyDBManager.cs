@@ -3190,7 +3190,7 @@ namespace Liberty.ltyClasses
             var listOfConventionalChannels = GetListOfConventionalChannelsUsingNetwork(networkId);
             foreach (var v in listOfConventionalChannels) {
                 v.SetEmergencyMode(emergencyMode);
-                if (emergencyMode == ltyTblEmergencyMode.E_EmergencyMode_t.E_Disabled) {
+                if (emergencyMode == ltyTblEmergencyMode.E_EmergencyMode_t.disabled) {
                     SetAllChannelsUsingSpecifiedChannelAsEmergencyToCurrent(v.GetId());
                 }
             }

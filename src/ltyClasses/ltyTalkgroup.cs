@@ -135,13 +135,13 @@ namespace Liberty.ltyClasses
         {
             // Failsoft frequencies are stored as integer Hz; ltyFreq converts to and from its
             // float string form.
-            ltyFreq rxFreq = new ltyFreq(myDBRow.FailsoftRxFreq, ltyFreq.E_FreqChan_t.E_RxFreq);
+            ltyFreq rxFreq = new ltyFreq((long)myDBRow.FailsoftRxFreq, ltyFreq.E_FreqChan_t.E_RxFreq);
             return rxFreq.GetAsFloatStr();
         }
 
         public string GetFailsoftTxFreqAsFloatStr()
         {
-            ltyFreq txFreq = new ltyFreq(myDBRow.FailsoftTxFreq, ltyFreq.E_FreqChan_t.E_TxFreq);
+            ltyFreq txFreq = new ltyFreq((long)myDBRow.FailsoftTxFreq, ltyFreq.E_FreqChan_t.E_TxFreq);
             return txFreq.GetAsFloatStr();
         }
 

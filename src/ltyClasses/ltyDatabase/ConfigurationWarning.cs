@@ -25,7 +25,7 @@ namespace Liberty.ltyClasses.ltyDatabase
 		public string propertyName { get; set; }
 
 		private string m_tag;
-		[DisplayName("Name")]
+		[System.ComponentModel.DisplayName("Name")]
 		public string tag {
 			get {
 				// A set callback overrides the stored name, so values given to the setter are kept
@@ -45,7 +45,7 @@ namespace Liberty.ltyClasses.ltyDatabase
 		}
 		
 		private string m_warning;
-		[DisplayName("Warning")]
+		[System.ComponentModel.DisplayName("Warning")]
 		public string warning {
 			get { return m_warning; }
 			set {

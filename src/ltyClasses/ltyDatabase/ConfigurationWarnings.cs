@@ -1,5 +1,4 @@
 using System.ComponentModel; // for interfaces
-using SortableBindingListNamespace;
 
 namespace Liberty.ltyClasses.ltyDatabase
 {

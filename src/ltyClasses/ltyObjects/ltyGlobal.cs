@@ -6,8 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using ltyEnumExtensions;
-using RadioDBCEDataSetTableAdapters;
 
 namespace Liberty.ltyClasses.ltyObjects
 {
@@ -1219,6 +1217,7 @@ namespace Liberty.ltyClasses.ltyObjects
             [DisplayName("Open"), Default]      open = 0x0001,
             [DisplayName("Upload")]             upload = 0x0002,
             [DisplayName("Download")]           download = 0x0004,
+            all = open | upload | download,
         }
 
         /// <summary>

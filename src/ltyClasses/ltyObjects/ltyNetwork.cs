@@ -3,9 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.Text.RegularExpressions;
 
-using Liberty.DataSetProxies.RadioDBCE;
-using Liberty.ltyClasses.aliasText;
-using Liberty.ltyManagedSql;
 
 namespace Liberty.ltyClasses.ltyObjects
 {

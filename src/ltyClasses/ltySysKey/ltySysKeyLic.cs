@@ -1,5 +1,4 @@
 using System;
-using Liberty.ltySqlManaged.SystemKeySql;
 using Liberty.ltyClasses.ltyObjects;
 
 namespace Liberty.ltyClasses.ltySysKey

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
-using Liberty.ltyObjectManager;
-using Liberty.ltyDBManager;
 using Liberty.ltyClasses.ltyObjects;
 
 namespace Liberty.ltyClasses.ltyTables
@@ -14,7 +12,7 @@ namespace Liberty.ltyClasses.ltyTables
     {
         private RadioDBCEDataSet.TableChannelIdListDataTable myTable;
 
-        public ltyTableChannelId(RadioDBCEDataSet.TableChannelIdListDataTable tbl, bool enabled, bool mustHaveParent, E_Object_t parentObject, bool saveAllowed, bool downloadAllowed, bool isControl, bool canCRD, bool isStatic, string tblName, int minCount, int maxCount, E_Object_t type)
+        public ltyTableChannelId(RadioDBCEDataSet.TableChannelIdListDataTable tbl, bool enabled, bool mustHaveParent, ltyObjectManager.E_Object_t parentObject, bool saveAllowed, bool downloadAllowed, bool isControl, bool canCRD, bool isStatic, string tblName, int minCount, int maxCount, ltyObjectManager.E_Object_t type)
             :
             base(tbl, enabled, mustHaveParent, parentObject, saveAllowed, downloadAllowed, isControl, canCRD, isStatic, tblName, minCount, maxCount, type)
         {
@@ -63,7 +61,7 @@ namespace Liberty.ltyClasses.ltyTables
             return id;
         }
 
-        public override bool IsValid(ltyDBManager.ltyDBManager dbManager, List<ltyClasses.ltyObjects.ltyError> myErrorList, ltyTable.E_ValidationMode_t validationMode)
+        public override bool IsValid(ltyDBManager dbManager, List<ltyClasses.ltyObjects.ltyError> myErrorList, ltyTable.E_ValidationMode_t validationMode)
         {
             bool retVal = true;
             // A single wrapper is reused, and its row is reassigned on each pass.
@@ -132,7 +130,7 @@ namespace Liberty.ltyClasses.ltyTables
             return retVal;//true if all valid    
         }
 
-        public override bool IsReferentialIntegrityValid(ltyDBManager.ltyDBManager dbManager, List<ltyError> errorList)
+        public override bool IsReferentialIntegrityValid(ltyDBManager dbManager, List<ltyError> errorList)
         {
             bool retVal = true;
             //Make sure that each OwnerId in the ChannelId list refers to a valid 

@@ -1,6 +1,7 @@
 using System.Data;
+using Liberty.ltyClasses.ltyObjects;
 
-namespace Liberty.ltyClasses.ltyObjects
+namespace Liberty.ltyClasses
 {
     /// <summary>
     /// One trunking personality (TablePersonality): the network it uses, its scanlist and the
