@@ -1,10 +1,12 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using Liberty.ltyClasses;
+using Liberty.ltyClasses.ltyDatabase;
 using Liberty.ssClasses;
 using ltyEncryption;
 using Norvevo.Pc.Liberty.Feature.Database;
@@ -99,6 +101,47 @@ namespace Liberty.Tests
 
             bytes[Array.IndexOf(bytes, (byte)'B')] = (byte)'C';
             Assert.Throws<InvalidDataException>(() => SimpleFeatureDatabaseFile.loadFileFromStream(new MemoryStream(bytes)));
+        }
+        [Fact]
+        public void SQLiteFileKeepsTheTablesAndCarriesTheWideToNarrowTable()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string w2nFile = Path.Combine(dir, "w2n.db"), configFile = Path.Combine(dir, "config.db");
+                var w2n = new DataSet();
+                var range = w2n.Tables.Add("WideToNarrow");
+                range.Columns.Add("MinFreq", typeof(long)); range.Columns.Add("MaxFreq", typeof(long));
+                range.Rows.Add(150000000L, 174000000L);
+                new ltySQLiteManager(w2nFile, w2n).SaveDatasetToSQLiteDB(true);
+
+                Func<DataSet> config = () =>
+                {
+                    var ds = new DataSet();
+                    var bank = ds.Tables.Add("TableBank");
+                    bank.Columns.Add("Id", typeof(int)); bank.Columns.Add("Tag", typeof(string));
+                    bank.Columns.Add("bDefaultBank", typeof(bool)); bank.Columns.Add("Offset", typeof(double));
+                    return ds;
+                };
+                var saved = config();
+                saved.Tables[0].Rows.Add(0x05000001, "Bank 'A'", true, 12.5);
+                saved.Tables[0].Rows.Add(0x05000002, null, false, 0.0);
+                new ltySQLiteManager(configFile, saved, w2nFile).SaveDatasetToSQLiteDB(true);
+
+                var loaded = config();
+                Assert.True(new ltySQLiteManager(configFile, loaded).LoadDataSetFromSQLiteDB(true));
+                Assert.Equal(saved.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
+                             loaded.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+
+                var all = new ltySQLiteManager(configFile, new DataSet()).loadDataSetFromSqliteDb();
+                Assert.False(WideToNarrow.create(all).isWidebandAllowed(160000000));
+                Assert.False(new ltySQLiteManager(w2nFile, config()).LoadDataSetFromSQLiteDB(true));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
