@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using ltyEnumExtensions;
 using RadioDBCEDataSetTableAdapters;
 
 namespace Liberty.ltyClasses.ltyObjects
