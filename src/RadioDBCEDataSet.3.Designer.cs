@@ -463,18 +463,18 @@ namespace Liberty {
                 ExtendedProperties["SheetName"] = "Networks";
                 ExtendedProperties["TagPrimaryKey"] = this.TagColumn;
                 ExtendedProperties["PrimaryKeyColumn"] = IdColumn;
-                IdColumn.export(includeVersion: false);
+                IdColumn.export(false);
 
-                VersionColumn.export(includeVersion: false);
+                VersionColumn.export(false);
 
                 // Override export for some columns
-                DynamicRegroupBankIdColumn.export(includeVersion: false);
-                DynamicRegroupZoneIdColumn.export(includeVersion: false);
-                DynamicRegroupTalkgroupIdColumn.export(includeVersion: false);
-                bTrunkingWUIDTimerFunctionColumn.export(includeVersion: false);
-                ConventionalHotMicRepeatTimerColumn.export(includeVersion: false);
-                bFullSpectrumScanFrequencyRangeEnabledColumn.export(includeVersion: false);
-                FullSpectrumScanTimeoutColumn.export(includeVersion: false);
+                DynamicRegroupBankIdColumn.export(false);
+                DynamicRegroupZoneIdColumn.export(false);
+                DynamicRegroupTalkgroupIdColumn.export(false);
+                bTrunkingWUIDTimerFunctionColumn.export(false);
+                ConventionalHotMicRepeatTimerColumn.export(false);
+                bFullSpectrumScanFrequencyRangeEnabledColumn.export(false);
+                FullSpectrumScanTimeoutColumn.export(false);
                 
                 // Coerce TxTimeOutTimer column
                 TxTimeOutTimerColumn.ExtendedProperties["coerceFrom"] = 

@@ -527,44 +527,44 @@ namespace Liberty {
 			public event TableGlobalRowChangeEventHandler TableGlobalRowChanging {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.fk += value;
+					this.TableGlobalRowChangingEvent += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.fk -= value;
+					this.TableGlobalRowChangingEvent -= value;
 				}
 			}
 
 			public event TableGlobalRowChangeEventHandler TableGlobalRowChanged {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.fl += value;
+					this.TableGlobalRowChangedEvent += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.fl -= value;
+					this.TableGlobalRowChangedEvent -= value;
 				}
 			}
 
 			public event TableGlobalRowChangeEventHandler TableGlobalRowDeleting {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.fm += value;
+					this.TableGlobalRowDeletingEvent += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.fm -= value;
+					this.TableGlobalRowDeletingEvent -= value;
 				}
 			}
 
 			public event TableGlobalRowChangeEventHandler TableGlobalRowDeleted {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.fn += value;
+					this.TableGlobalRowDeletedEvent += value;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.fn -= value;
+					this.TableGlobalRowDeletedEvent -= value;
 				}
 			}
 

@@ -1,7 +1,6 @@
 using System.IO;
 using System.Collections.Generic;
 using System.Management;
-using ltySoftware.UI;
 using System.Xml;
 using System.Diagnostics;
 
@@ -13,19 +12,19 @@ namespace Liberty
         {
             public event GpsRowChangeEventHandler GpsRowDeleting {
                 add {
-                    this.fu += value;
+                    this.GpsRowDeletingEvent += value;
                 }
                 remove {
-                    this.fu -= value;
+                    this.GpsRowDeletingEvent -= value;
                 }
             }
 
             public event GpsRowChangeEventHandler GpsRowDeleted {
                 add {
-                    this.fv += value;
+                    this.GpsRowDeletedEvent += value;
                 }
                 remove {
-                    this.fv -= value;
+                    this.GpsRowDeletedEvent -= value;
                 }
             }
 
@@ -140,32 +139,32 @@ namespace Liberty
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ft != null)) {
-                    this.ft(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
+                if ((this.GpsRowChangedEvent != null)) {
+                    this.GpsRowChangedEvent(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fs != null)) {
-                    this.fs(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
+                if ((this.GpsRowChangingEvent != null)) {
+                    this.GpsRowChangingEvent(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fv != null)) {
-                    this.fv(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
+                if ((this.GpsRowDeletedEvent != null)) {
+                    this.GpsRowDeletedEvent(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fu != null)) {
-                    this.fu(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
+                if ((this.GpsRowDeletingEvent != null)) {
+                    this.GpsRowDeletingEvent(this, new GpsRowChangeEvent(((GpsRow)(e.Row)), e.Action));
                 }
             }
         
@@ -260,15 +259,15 @@ namespace Liberty
                 ExtendedProperties["TagPrimaryKey"] = TagColumn;
                 ExtendedProperties["PrimaryKeyColumn"] = IdColumn;
 
-                Database.DatabaseExtensions.export(IdColumn, false); // disable export for the primary key
-                Database.DatabaseExtensions.export(VersionColumn, false); // disable export for the version field
-                Database.DatabaseExtensions.export(TagColumn, false); // disable export for the Tag field
-                Database.DatabaseExtensions.export(TxOffsetModeColumn, false); // disable export for the TxOffsetMode field
+                DatabaseExtensions.export(IdColumn, false); // disable export for the primary key
+                DatabaseExtensions.export(VersionColumn, false); // disable export for the version field
+                DatabaseExtensions.export(TagColumn, false); // disable export for the Tag field
+                DatabaseExtensions.export(TxOffsetModeColumn, false); // disable export for the TxOffsetMode field
 
-                Database.DatabaseExtensions.setMetaFrequency(BaseFrequencyColumn);
-                Database.DatabaseExtensions.setMetaFrequency(TxOffsetColumn);
-                Database.DatabaseExtensions.setMetaFrequency(BandwidthColumn, E_FrequencyUnit.khz);
-                Database.DatabaseExtensions.setMetaFrequency(ChannelSpacingColumn, E_FrequencyUnit.khz);
+                DatabaseExtensions.setMetaFrequency(BaseFrequencyColumn);
+                DatabaseExtensions.setMetaFrequency(TxOffsetColumn);
+                DatabaseExtensions.setMetaFrequency(BandwidthColumn, E_FrequencyUnit.khz);
+                DatabaseExtensions.setMetaFrequency(ChannelSpacingColumn, E_FrequencyUnit.khz);
             }
 
             [System.Diagnostics.DebuggerNonUserCode()]
