@@ -9,13 +9,14 @@ namespace Liberty.ltyClasses.ltyTables
         public ltyObjectManager.E_Object_t myType;
 
         /// <summary>
-        /// Binds to the table named for this object kind within the global dataset held by myDB.
+        /// Binds to the table named for this object kind within the dataset that holds it (the
+        /// system-key tables live in SystemKeyDataSet, the others in the radio DataSet).
         /// </summary>
         public ltyBindingSource(ltyDBManager myDB, ltyObjectManager.E_Object_t type)
         {
             myBS = new BindingSource();
             myBS.DataMember = myDB.GetTableNameViaObjectType(type);
-            myBS.DataSource = myDB.myRadioDataSetGlobal;
+            myBS.DataSource = myDB.GetDataSourceViaObjectType(type);
             myType = type;
             m_IsSet = false;
         }
