@@ -1398,6 +1398,68 @@ namespace Liberty.ltyUI
                 talkgroup.secure = comboBoxDynamicRegroupSecure.Text;
         }
 
+        /// <summary>
+        /// Fills the dynamic regroup lists with the values the talkgroup and personality rows
+        /// accept.
+        /// </summary>
+        private void LoadDynamicRegroupLists()
+        {
+            comboBoxDynamicRegroupSecure.Items.AddRange(ltyTblSecurity.secureTypes.ToArray());
+            comboBoxDynamicRegroupColor.Items.AddRange(ltyTextIconColor.colors.ToArray());
+            comboBoxDynamicRegroupConversationType.Items.AddRange(ltyEnumHelper.getDisplayNames<ltyPersonality.E_Conversation_t>().ToArray());
+            comboBoxDynamicRegroupEmergencyMode.Items.AddRange(ltyTblEmergencyMode.emergencyModes.ToArray());
+            comboBoxDynamicRegroupEmergencyTalkgroup.Items.AddRange(ltyEnumHelper.getDisplayNames<ltyPersonality.EmergencyTalkgroupType>().ToArray());
+            comboBoxDynamicRegroupHotMic.Items.AddRange(ltyNetwork.hotMicDurationValues);
+            for (int i = ltyNetwork.conventionalEmergencyPoliteRetryCounterRange.min; i <= ltyNetwork.conventionalEmergencyPoliteRetryCounterRange.max; i++)
+                comboBoxDynamicRegroupRetryCounter.Items.Add(i.ToString());
+        }
+
+        private void RefreshDynamicPersonalityControls(ltyPersonality personality)
+        {
+            if (personality == null)
+                return;
+            comboBoxDynamicRegroupConversationType.SelectedItem = personality.conversationType;
+            comboBoxDynamicRegroupEmergencyMode.SelectedItem = personality.emergencyMode;
+            comboBoxDynamicRegroupEmergencyTalkgroup.SelectedItem = personality.emergencyTalkgroupType;
+            comboBoxDynamicRegroupHotMic.SelectedItem = personality.emergencyHotMicDuration;
+            comboBoxDynamicRegroupRetryCounter.SelectedItem = personality.emergencyRetryCounter;
+        }
+
+        private void comboBoxDynamicRegroupConversationType_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.conversationType = comboBoxDynamicRegroupConversationType.Text;
+        }
+
+        private void comboBoxDynamicRegroupEmergencyMode_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.emergencyMode = comboBoxDynamicRegroupEmergencyMode.Text;
+        }
+
+        private void comboBoxDynamicRegroupEmergencyTalkgroup_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.emergencyTalkgroupType = comboBoxDynamicRegroupEmergencyTalkgroup.Text;
+        }
+
+        private void comboBoxDynamicRegroupHotMic_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.emergencyHotMicDuration = comboBoxDynamicRegroupHotMic.Text;
+        }
+
+        private void comboBoxDynamicRegroupRetryCounter_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.emergencyRetryCounter = comboBoxDynamicRegroupRetryCounter.Text;
+        }
+
         private void comboBoxDynamicRegroupColor_SelectionChangeCommitted(object sender, EventArgs e)
         {
             ltyTalkgroup talkgroup = GetDynamicTalkgroup();
