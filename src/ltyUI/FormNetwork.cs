@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
+using Liberty.ltyClasses.ltySysKey;
 using Liberty.ssClasses;
 
 namespace Liberty.ltyUI
