@@ -5,17 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
-using Liberty.ltyDataGridViewNumericUpDownElements;
-using Liberty.ltyClasses.ltyManagers;
 using Liberty.ltyClasses.ltyTables;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyRels;
 using System.Data.OleDb;
-using Liberty.ltyClasses.ltyEventArgs;
 using System.Reflection;
-using Liberty.ltyClasses.emulator;
-using Liberty.ltyClasses.ltyForms;
-using Liberty.ltyClasses.commands.cmmLmt2Reqs;
 using Liberty.ssClasses;
 
 namespace Liberty.ltyUI
@@ -30,7 +23,7 @@ namespace Liberty.ltyUI
         /// </summary>
         private Point cellInError = new Point(-2, -2);
 
-        ltyObjects.ltyFullSpectrumScanItem m_CurrentFSSItem;
+        ltyFullSpectrumScanItem m_CurrentFSSItem;
 
         private System.Drawing.Color oddForeground;
         private System.Drawing.Color oddBackground;
@@ -289,7 +282,7 @@ namespace Liberty.ltyUI
             }
 
             int currentNetworkId = myDBManager.GetCurrentNetwork().GetId();
-            List<RadioDBCEDataSet.TableFullSpectrumScanRangeListRow> currentFSSList = myDBManager.GetListOfFullSpectrumChannelsUsingNetwork(currentNetworkId);
+            var currentFSSList = myDBManager.GetListOfFullSpectrumChannelsUsingNetwork(currentNetworkId);
 
             // At most five ranges per network, counted from the database list rather than the
             // filtered view.
@@ -504,7 +497,7 @@ namespace Liberty.ltyUI
 
                             if (isStartFreq)
                             {
-                                ltyObjects.ltyFullSpectrumScanItem currentFss = this.GetCurrentFullSpectrumScanItem();
+                                ltyFullSpectrumScanItem currentFss = this.GetCurrentFullSpectrumScanItem();
                                 // The accepted value is rounded to the row's channel spacing
                                 // before being written to the row.
                                 currentFreq.RoundToStep(currentFss.GetChannelSpacing());
@@ -512,7 +505,7 @@ namespace Liberty.ltyUI
                             }
                             else
                             {
-                                ltyObjects.ltyFullSpectrumScanItem currentFss = this.GetCurrentFullSpectrumScanItem();
+                                ltyFullSpectrumScanItem currentFss = this.GetCurrentFullSpectrumScanItem();
                                 currentFreq.RoundToStep(currentFss.GetChannelSpacing());
                                 this.GetCurrentFullSpectrumScanRow().StopFreq = currentFreq.GetAsIntHz();
                             }

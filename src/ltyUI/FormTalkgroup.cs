@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
-using Liberty.ltyClasses.ltyObjectManager;
+using static Liberty.ltyClasses.ltyObjectManager;
 using Liberty.ltyClasses.ltyObjects;
 using System.Data;
 using Liberty.ssClasses;
@@ -269,7 +269,7 @@ namespace Liberty.ltyUI
                 string trunkingTgBit = myDBManager.myRadioDataSetGlobal.TableTrunkingTalkgroup.bIsAnnouncementTGColumn.ToString();
                 string trunkingTgOwnerId = myDBManager.myRadioDataSetGlobal.TableTrunkingTalkgroup.OwnerIdColumn.ToString();
 
-                int index = myDBManager.GetCurrentPersonalityViaId();
+                int index = (myParentObjectType == E_Object_t.E_Network) ? (myDBManager.GetCurrentNetworkRow() == null ? -1 : myDBManager.GetCurrentNetworkRow().Id) : myDBManager.GetCurrentPersonalityViaId();
                 if (index != -1)
                 {
                     if (myParentObjectType == E_Object_t.E_Personality)
@@ -471,8 +471,8 @@ namespace Liberty.ltyUI
             Validate();
             if (!valid)
             { return false; }
-            if (!String.IsNullOrEmpty(dataGridViewTalkgroup.CurrentCell.ErrorText) ||
-            !String.IsNullOrEmpty(dataGridViewTalkgroup.CurrentRow.ErrorText))
+            if (dataGridViewTalkgroup.CurrentCell != null && (!String.IsNullOrEmpty(dataGridViewTalkgroup.CurrentCell.ErrorText) ||
+            !String.IsNullOrEmpty(dataGridViewTalkgroup.CurrentRow.ErrorText)))
             { return false; }
             dataGridViewTalkgroup.EndEdit();
             bindingSourceTalkgroup.EndEdit();
