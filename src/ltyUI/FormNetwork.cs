@@ -781,11 +781,14 @@ namespace Liberty.ltyUI
                 errorProvider.SetError(numericUpDownMDCPreTime, string.Empty);
             }
 
-            foreach (ltyForm subForm in SubForms)
+            // The lists of a capability the network lacks are not shown, so they are not checked.
+            if (m_CurrentNetwork != null && m_CurrentNetwork.IsTrunkingCapable())
             {
-                if (subForm.Parent != null && subForm.Parent.Parent != null && !subForm.IsValid())
-                    valid = false;
+                foreach (ltyForm subForm in new ltyForm[] { m_FormSite, m_FormFullSpectrumScan, m_FormAdvancedTrunking })
+                    valid &= subForm.IsValid();
             }
+            if (m_CurrentNetwork != null && m_CurrentNetwork.IsConventionalCapable())
+                valid &= m_FormTalkgroup.IsValid();
 
             return valid;
         }
