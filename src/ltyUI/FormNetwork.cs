@@ -1344,10 +1344,10 @@ namespace Liberty.ltyUI
             SuspendRefresh();
             if (enable && GetDynamicTalkgroup() == null)
             {
-                // The personality that holds the regroup talkgroup is made by the program and
-                // marked dynamic, so it is not shown or counted as one of the user's.
+                // The personality that holds the regroup talkgroup is made by the program. Its
+                // talkgroup is marked dynamic, which makes the personality dynamic, so it is not
+                // shown or counted as one of the user's.
                 int personalityId = myDBManager.AddDefaultObject(ltyObjectManager.E_Object_t.E_Personality, m_CurrentNetwork.GetId());
-                myDBManager.GetPersonalityViaKey(personalityId).isDynamic = true;
                 ltyTalkgroup talkgroup = myDBManager.GetListOfTalkgroupsForPersonality(personalityId)[0];
                 talkgroup.isDynamic = true;
                 m_CurrentNetwork.dynamicRegroupTalkgroupId = talkgroup.GetId();
@@ -1411,7 +1411,7 @@ namespace Liberty.ltyUI
             comboBoxDynamicRegroupSecure.Items.AddRange(ltyTblSecurity.secureTypes.ToArray());
             comboBoxDynamicRegroupColor.Items.AddRange(ltyTextIconColor.colors.ToArray());
             comboBoxDynamicRegroupConversationType.Items.AddRange(ltyEnumHelper.getDisplayNames<ltyPersonality.E_Conversation_t>().ToArray());
-            comboBoxDynamicRegroupEmergencyMode.Items.AddRange(ltyTblEmergencyMode.emergencyModes.ToArray());
+            comboBoxDynamicRegroupEmergencyMode.Items.AddRange(ltyEnumHelper.getDisplayNames<ltyNetwork.EmergencyType>().ToArray());
             comboBoxDynamicRegroupEmergencyTalkgroup.Items.AddRange(ltyEnumHelper.getDisplayNames<ltyPersonality.EmergencyTalkgroupType>().ToArray());
             comboBoxDynamicRegroupHotMic.Items.AddRange(ltyNetwork.hotMicDurationValues);
             for (int i = ltyNetwork.conventionalEmergencyPoliteRetryCounterRange.min; i <= ltyNetwork.conventionalEmergencyPoliteRetryCounterRange.max; i++)
@@ -1422,46 +1422,38 @@ namespace Liberty.ltyUI
         {
             if (personality == null)
                 return;
-            comboBoxDynamicRegroupConversationType.SelectedItem = personality.conversationType;
-            comboBoxDynamicRegroupEmergencyMode.SelectedItem = personality.emergencyMode;
-            comboBoxDynamicRegroupEmergencyTalkgroup.SelectedItem = personality.emergencyTalkgroupType;
-            comboBoxDynamicRegroupHotMic.SelectedItem = personality.emergencyHotMicDuration;
-            comboBoxDynamicRegroupRetryCounter.SelectedItem = personality.emergencyRetryCounter;
+            comboBoxDynamicRegroupEmergencyMode.SelectedItem = (personality.IsEmergencyModeEnabled() ? ltyNetwork.EmergencyType.on : ltyNetwork.EmergencyType.off).toDisplayString();
         }
 
-        private void comboBoxDynamicRegroupConversationType_SelectionChangeCommitted(object sender, EventArgs e)
-        {
-            ltyPersonality personality = GetDynamicPersonality();
-            if (personality != null)
-                personality.conversationType = comboBoxDynamicRegroupConversationType.Text;
-        }
-
+        /// <summary>
+        /// Emergency mode of the regroup personality: on reverts to the regroup talkgroup in an
+        /// emergency.
+        /// </summary>
         private void comboBoxDynamicRegroupEmergencyMode_SelectionChangeCommitted(object sender, EventArgs e)
         {
             ltyPersonality personality = GetDynamicPersonality();
-            if (personality != null)
-                personality.emergencyMode = comboBoxDynamicRegroupEmergencyMode.Text;
+            if (personality == null)
+                return;
+            bool on = comboBoxDynamicRegroupEmergencyMode.Text == ltyNetwork.EmergencyType.on.toDisplayString();
+            personality.SetTGRevertTG(on ? m_CurrentNetwork.dynamicRegroupTalkgroupId : -1);
+        }
+
+        // The personality row holds no conversation type, emergency talkgroup choice, hot mic
+        // time or retry count, so these choices are not stored.
+        private void comboBoxDynamicRegroupConversationType_SelectionChangeCommitted(object sender, EventArgs e)
+        {
         }
 
         private void comboBoxDynamicRegroupEmergencyTalkgroup_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            ltyPersonality personality = GetDynamicPersonality();
-            if (personality != null)
-                personality.emergencyTalkgroupType = comboBoxDynamicRegroupEmergencyTalkgroup.Text;
         }
 
         private void comboBoxDynamicRegroupHotMic_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            ltyPersonality personality = GetDynamicPersonality();
-            if (personality != null)
-                personality.emergencyHotMicDuration = comboBoxDynamicRegroupHotMic.Text;
         }
 
         private void comboBoxDynamicRegroupRetryCounter_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            ltyPersonality personality = GetDynamicPersonality();
-            if (personality != null)
-                personality.emergencyRetryCounter = comboBoxDynamicRegroupRetryCounter.Text;
         }
 
         private void comboBoxDynamicRegroupColor_SelectionChangeCommitted(object sender, EventArgs e)
