@@ -2,19 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataGridViewNumericUpDownElements;
-using SpreadsheetGear;
 using ObjAssembly = Liberty.ltyClasses.ltyObjects;
 using Liberty.ssClasses;
 using Liberty.ssUI;
 using Liberty.ltyUI;
 using System.Collections.Generic;
 using System.Linq;
-using Liberty.Lib;
-using Liberty.ssClasses.ltyData;
-using SpreadSheetGearDefaultValues;
 using Liberty;
-using Liberty.ssClasses.ltyDefault;
 using System.Runtime.InteropServices;
 using System.Media;
 using System.Runtime.Versioning;
@@ -425,7 +419,7 @@ namespace Liberty.ltyClasses
 		{
 			bool myRetVal = false;
 
-			if (m_ObjType == ltyObjectManager.E_Object_t.E_NotUsed)
+			if (m_ObjType == ltyObjectManager.E_Object_t.E_None)
 				myRetVal = false;
 			else
 				myRetVal = true;
