@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyXmlHelpers;
 using Liberty.ssClasses;
-using Liberty.ssClasses.ssValidators;
 using Liberty.ltyUI;
 using PureComponents.EntrySet.Lists;
 namespace Liberty

@@ -116,6 +116,14 @@ namespace Liberty.ltyClasses
             E_ReservedForImport = 0xFE
         };
 
+        /// <summary>
+        /// Tree icons that are not the icon of an object type (FormTreeView's image list).
+        /// </summary>
+        public enum E_ObjectIcon_t
+        {
+            E_IconMultiModeChannel = 14
+        };
+
         public static int GetObjectId(E_Object_t objId)
         {
             // Gives the raw type value, not a primary key.

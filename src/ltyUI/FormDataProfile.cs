@@ -73,7 +73,7 @@ namespace Liberty.ltyUI
             //
             // Error
             //
-            ltyForm.ErrorProvider = this.errorProvider;
+            ErrorProvider = this.errorProvider;
 
 
             //

@@ -25,7 +25,7 @@ namespace Liberty.ltyUI
         protected ltyObjectManager.E_Object_t m_GridObjType = ltyObjectManager.E_Object_t.E_None;
         protected BindingSource bindingSource;
         protected DataGridView dataGridView;
-        protected BindingNavigatorEx bindingNavigator;
+        protected BindingNavigator bindingNavigator;
         protected ToolStripButton toolStripButtonAdd;
         protected ToolStripButton toolStripButtonDelete;
         protected ErrorProvider errorProvider;

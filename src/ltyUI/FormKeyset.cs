@@ -9,7 +9,7 @@ using System.Security.Cryptography;
 using Liberty.ltyClasses;
 using Liberty.ssClasses;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyEncryption;
+using ltyEncryption;
 
 
 

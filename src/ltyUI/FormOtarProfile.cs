@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Liberty.ltyClasses;
 using System.Reflection;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyUI.SubMenus;
 using Liberty.ssClasses;
 
 namespace Liberty.ltyUI
@@ -317,7 +316,7 @@ namespace Liberty.ltyUI
         {
             // This uses the profile loaded by the last refresh, not the row read directly from the
             // binding source.
-            List<string> netlist = myDBManager.GetListOfNetworksUsingOtarProfile((m_CurrentOtarProfile.GetId()));
+            var netlist = myDBManager.GetListOfNetworksUsingOtarProfile((m_CurrentOtarProfile.GetId()));
             int countOfNetworksUsingOTARProfile = netlist.Count;
 
             if (countOfNetworksUsingOTARProfile > 0)

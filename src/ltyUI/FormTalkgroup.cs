@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
-using Liberty.ltyClasses.ltyObjectManager;
+using static Liberty.ltyClasses.ltyObjectManager;
 using Liberty.ltyClasses.ltyObjects;
 using System.Data;
 using Liberty.ssClasses;
@@ -177,7 +177,7 @@ namespace Liberty.ltyUI
             myKeyDataList.Add(new KeyData { id = -1, tag = "None" });
             try
             {
-                List<ltyEncryptionKey> keyInCurrentPersonality = myDBManager.GetListOfObjects<ltyEncryptionKey>(E_Object_t.E_EncryptionKey);
+                List<ltyEncryptionKey> keyInCurrentPersonality = myDBManager.GetListOfObjects<ltyEncryptionKey>(E_Object_t.E_EncryptionKey, string.Empty);
                 {
                     foreach (ltyEncryptionKey key in keyInCurrentPersonality)
                     { myKeyDataList.Add(new KeyData { id = key.GetId(), tag = key.GetTag() }); }
