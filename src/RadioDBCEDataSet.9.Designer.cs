@@ -374,6 +374,7 @@ namespace Liberty {
                 base.Columns.Add(this.columnAttributes);
                 this.columnRadioRSN = new global::System.Data.DataColumn("RadioRSN", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadioRSN);
+                this.columnRadioRSN.DefaultValue = ((string)(""));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;

@@ -1,0 +1,103 @@
+using System;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using Liberty.ltyClasses;
+using Liberty.ltyClasses.ltyObjects;
+using Liberty.ltyClasses.ltySysKey;
+using Liberty.ltyUI;
+using Liberty.ssClasses;
+using Xunit;
+
+namespace Liberty.Tests
+{
+    // With no system key attached (the Sentinel stand-in never finds one), the licence checks
+    // must stay in force.
+    public class SystemKeyTests
+    {
+        const ltyPolicyManager.E_DOWNLOAD_CHECK_FLAGS_T DownloadChecks =
+            ltyPolicyManager.E_DOWNLOAD_CHECK_FLAGS_T.E_CHECK_LICENSES |
+            ltyPolicyManager.E_DOWNLOAD_CHECK_FLAGS_T.E_CHECK_RSN |
+            ltyPolicyManager.E_DOWNLOAD_CHECK_FLAGS_T.E_CHECK_PROGRAM_COUNT;
+
+        // File > New, as FormMain does it.
+        static ltyDBManager NewConfiguration()
+        {
+            var dbm = new ltyDBManager(new ltyLogger(null));
+            dbm.ClearAll();
+            dbm.AddDefaultGlobal();
+            dbm.AddDefaultGlobalGps();
+            dbm.CreateDefaultConfig();
+            dbm.SetDataNotModified();
+            return dbm;
+        }
+
+        [Fact]
+        public void ScanWithNoKeyFindsNoKeys()
+        {
+            var db = NewConfiguration();
+            var dongles = new ltyDongleManager(db);
+
+            Assert.Empty(dongles.GetListOfAttachedDongles(ltyDongleManager.ltyDongleType.E_MasterAndDaughterDongle, ltyGlobalConfig.E_RADIX_T.E_RADIX_DECIMAL, true));
+            Assert.False(dongles.IsAnyDonglePresent(ltyDongleManager.ltyDongleType.E_DaughterDongle));
+            Assert.Empty(db.myPolicyManager.GetListOfLicensesOfType(ltySysKeyDongle.E_SysKeyDongleType.MasterKeyDongle));
+        }
+
+        [Fact]
+        public void WithoutAKeyTrunkingDownloadIsRefusedConventionalAllowedNoSuperLicence()
+        {
+            var db = NewConfiguration();
+            string error = string.Empty;
+            Assert.True(db.myPolicyManager.PolicyMgr_CanDownloadConfigurationToRadio("123456", ref error, DownloadChecks));
+
+            var network = db.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All)[0];
+            network.SetTrunkingCapable(true);
+            network.SetTrunkingWACNId(0xBEE00);
+            network.SetTrunkingSystemId(0x123);
+            Assert.False(db.myPolicyManager.PolicyMgr_CanDownloadConfigurationToRadio("123456", ref error, DownloadChecks));
+            Assert.Contains("BEE00", error);
+            Assert.False(db.myPolicyManager.PolicyMgr_IsNetworkLicensed(network));
+
+            Assert.False(db.myPolicyManager.ContainsSuperLicense());
+            Assert.False(db.myPolicyManager.PolicyMgr_ContainsSuperLicense());
+        }
+
+        // Tools > Configuration Password: choose Yes/No, type the password twice, press OK.
+        static string RunPasswordDialog(ltyDBManager db, string active, string typed)
+        {
+            using (var form = new FormConfigurationPassword(db))
+            {
+                form.Shown += delegate
+                {
+                    var combo = (ComboBox)form.Controls.Find("comboBoxConfigurationPasswordActive", true)[0];
+                    combo.SelectedItem = active;
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+                    if (typed != null)
+                    {
+                        form.Controls.Find("textBoxConfigurationPassword", true)[0].Text = typed;
+                        form.Controls.Find("textBoxConfigurationPasswordConfirmation", true)[0].Text = typed;
+                    }
+                    ((Button)form.Controls.Find("buttonOk", true)[0]).PerformClick();
+                };
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+                return form.password;
+            }
+        }
+
+        [Fact]
+        public void ConfigurationPasswordIsStoredAsTheHashTheOpenPathChecksAndCanBeCleared()
+        {
+            var db = NewConfiguration();
+            Func<ltyGlobal> global = () => new ltyGlobal((RadioDBCEDataSet.TableGlobalRow)db.GetCurrentObjectOfType(ltyObjectManager.E_Object_t.E_Global).DataRow);
+            string hash = Convert.ToBase64String(new Rfc2898DeriveBytes("secret12", ltyGlobalConfig.gcCpSaltArray).GetBytes(32));
+
+            Assert.Equal(hash, RunPasswordDialog(db, "Yes", "secret12"));
+            Assert.True(global().configurationPasswordActive);
+            Assert.Equal(hash, global().configurationPassword);
+
+            Assert.Null(RunPasswordDialog(db, "No", null));
+            Assert.False(global().configurationPasswordActive);
+            Assert.Equal(string.Empty, global().configurationPassword);
+        }
+    }
+}
