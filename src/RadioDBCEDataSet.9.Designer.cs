@@ -2999,6 +2999,7 @@ namespace Liberty {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;
+                this.columnMessageNumberPeriod.DefaultValue = ((int)(1));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
