@@ -31,6 +31,11 @@ namespace Liberty.ltyClasses
         private const string REGKEY_DLD_FOLDER = "DldFileFolder";
 
         /// <summary>
+        /// Registry key name that holds where the latest feature database is fetched from.
+        /// </summary>
+        private const string REGKEY_FEATURE_DATABASE_LOCATION = "FeatureDatabaseLocation";
+
+        /// <summary>
         /// Previously user-selected radio IP stored in the registry, or the default IP
         /// if none has been stored.
         /// </summary>
@@ -63,6 +68,21 @@ namespace Liberty.ltyClasses
             set
             {
                 SaveToRegistry(REGKEY_DLD_FOLDER, value);
+            }
+        }
+        /// <summary>
+        /// Path or URI (file://, ftp://) of the latest feature database; an empty string when
+        /// none has been stored.
+        /// </summary>
+        public static string FeatureDatabaseLocation
+        {
+            get
+            {
+                return LoadFromRegistry(REGKEY_FEATURE_DATABASE_LOCATION);
+            }
+            set
+            {
+                SaveToRegistry(REGKEY_FEATURE_DATABASE_LOCATION, value);
             }
         }
         public static string ConfigFilePath

@@ -23,11 +23,14 @@ namespace Liberty.ltyEFT
             [DisplayName("DOWNLOAD")] E_CMD_Download,
             [DisplayName("UPLOAD")] E_CMD_Upload,
             [DisplayName("DONE")] E_CMD_TransferDone,
+            [DisplayName("FEATURES")] E_CMD_GetFeatures,
+            [DisplayName("SETFEATURES")] E_CMD_SetFeatures,
         }
 
         /// <summary>
         /// Download is PC to radio, upload is radio to PC. The display name is the file format
-        /// and, for SQLite and encrypted files, the session capability the radio must report.
+        /// and, for SQLite and encrypted files, the session capability the radio must report;
+        /// SOFTWARE is a firmware package (.dld).
         /// </summary>
         public enum E_EFT_FileTranferMode
         {
@@ -37,6 +40,7 @@ namespace Liberty.ltyEFT
             [DisplayName("PLAIN")] E_FTM_DownloadConfigFilePlainText,
             [DisplayName("ENCRYPTED")] E_FTM_DownloadConfigFileEncrypted,
             [DisplayName("SQLITE")] E_FTM_DownloadConfigFileSQLite,
+            [DisplayName("SOFTWARE")] E_FTM_DownloadSoftware,
         }
 
         public enum E_EFT_Status

@@ -198,7 +198,7 @@ namespace Liberty.ltyEFT
         /// EFTTimeOutException when no answer comes, EFTUDPServerNotFoundException when the
         /// radio's address refuses the datagram, and EFTException when the radio answers "ERR".
         /// </summary>
-        private static string SendCommand(E_EFT_Originator originator, E_EFT_Command command, params string[] arguments)
+        internal static string SendCommand(E_EFT_Originator originator, E_EFT_Command command, params string[] arguments)
         {
             StringBuilder line = new StringBuilder(ltyEnumHelper.getDisplayName(originator) + " " + ltyEnumHelper.getDisplayName(command));
             foreach (string argument in arguments)

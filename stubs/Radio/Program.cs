@@ -1,10 +1,13 @@
 // Stands in for the radio (a device) on 127.0.0.1: its EFT command server (one-line text commands
 // over UDP, as Liberty's ltyEFTPacket sends them) and its FTP server for configuration files.
 // It keeps the serial number, version table and capabilities given on its command line and the
-// configuration last downloaded to it, and answers from them.
+// configuration last downloaded to it, and answers from them. It also keeps the features its
+// hardware has (--features) and those enabled in it, takes a firmware package, and serves a
+// feature database file over its FTP (--feature-db, fetched as ftp://127.0.0.1:PORT/NAME).
 //
 //   mono Radio.exe [--port 50400] [--ftp-port 21] [--rsn SERIAL] [--version NAME=x.y.z ...]
-//                  [--caps SQLITE,ENCRYPTED,CONFIGPW,HIDELOCK]
+//                  [--caps SQLITE,ENCRYPTED,CONFIGPW,HIDELOCK] [--features TRUNK,AES,...]
+//                  [--feature-db FILE]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,6 +23,7 @@ namespace Radio
     {
         private const string DOWNLOAD_FILE = "download.cfg";
         private const string UPLOAD_FILE = "upload.cfg";
+        private const string SOFTWARE_FILE = "software.dld";
 
         private static readonly object Lock = new object();
         private static string SerialNumber = "LR000001";
@@ -27,6 +31,9 @@ namespace Radio
         private static List<string> Capabilities = new List<string> { "SQLITE", "ENCRYPTED", "CONFIGPW", "HIDELOCK" };
         private static string PcpVersion = string.Empty;
         private static byte[] Configuration;                                  // last configuration downloaded
+        private static byte[] Software;                                       // last firmware package downloaded
+        private static List<string> AvailableFeatures = new List<string>();
+        private static string EnabledFeatures = string.Empty;
         private static readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();  // the FTP area
         private static int FtpPort = 21;
 
@@ -40,6 +47,8 @@ namespace Radio
                     case "--port": udpPort = int.Parse(args[i + 1]); break;
                     case "--ftp-port": FtpPort = int.Parse(args[i + 1]); break;
                     case "--rsn": SerialNumber = args[i + 1]; break;
+                    case "--features": AvailableFeatures = args[i + 1].Split(',').ToList(); break;
+                    case "--feature-db": Files[Path.GetFileName(args[i + 1])] = File.ReadAllBytes(args[i + 1]); break;
                     case "--caps": Capabilities = args[i + 1].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList(); break;
                     case "--version":
                         string[] pair = args[i + 1].Split('=');
@@ -105,7 +114,17 @@ namespace Radio
                     return "OK";
                 case "CAPS":
                     return ("OK " + string.Join(" ", Capabilities)).TrimEnd();
+                case "FEATURES":
+                    return "OK AVAILABLE=" + string.Join(",", AvailableFeatures) + " ENABLED=" + EnabledFeatures;
+                case "SETFEATURES":
+                    EnabledFeatures = arguments.FirstOrDefault() ?? string.Empty;
+                    return "OK";
                 case "DOWNLOAD":
+                    if (arguments.FirstOrDefault() == "SOFTWARE")
+                    {
+                        Files.Remove(SOFTWARE_FILE);
+                        return "OK " + FtpPort + " " + SOFTWARE_FILE;
+                    }
                     // Plain text is always taken; other formats and capabilities only when listed.
                     if (arguments.Length == 0 || (arguments[0] != "PLAIN" && !Capabilities.Contains(arguments[0])))
                     {
@@ -130,6 +149,10 @@ namespace Radio
                     if (file == DOWNLOAD_FILE && Files.ContainsKey(DOWNLOAD_FILE))
                     {
                         Configuration = Files[DOWNLOAD_FILE];
+                    }
+                    else if (file == SOFTWARE_FILE && Files.ContainsKey(SOFTWARE_FILE))
+                    {
+                        Software = Files[SOFTWARE_FILE];
                     }
                     else if (file != UPLOAD_FILE)
                     {
