@@ -78,10 +78,10 @@ namespace Liberty.ltyEFT
         }
 
         /// <summary>
-        /// True when the radio takes SQLite configuration files with all of the given capabilities
-        /// (flags of ltyDBManager.Capabilities); false when it does not answer.
+        /// True when the radio takes SQLite configuration files with all of the given capabilities;
+        /// false when it does not answer.
         /// </summary>
-        public bool EFT_SupportsSqliteSessions<TCapabilities>(TCapabilities capabilities)
+        public bool EFT_SupportsSqliteSessions(ltyDBManager.Capabilities capabilities)
         {
             List<string> radioCapabilities;
             return TryGetCapabilities(out radioCapabilities)
@@ -91,10 +91,10 @@ namespace Liberty.ltyEFT
 
         /// <summary>
         /// Sends localFile to the radio as its configuration, in the given format, needing the given
-        /// capabilities (flags of ltyDBManager.Capabilities). Throws an EFTException when the radio
+        /// capabilities. Throws an EFTException when the radio
         /// refuses or does not answer.
         /// </summary>
-        public bool DownloadToRadio<TCapabilities>(string localFile, E_EFT_FileTranferMode mode, DisplayStatus displayStatus, TCapabilities capabilities)
+        public bool DownloadToRadio(string localFile, E_EFT_FileTranferMode mode, DisplayStatus displayStatus, ltyDBManager.Capabilities capabilities)
         {
             return Transfer(E_EFT_Command.E_CMD_Download, mode, capabilities, displayStatus, "Sending configuration to the radio",
                 (ftp, remoteFile) => ftp.UploadFile(localFile, remoteFile));
@@ -104,14 +104,14 @@ namespace Liberty.ltyEFT
         /// Reads the radio's configuration into localFile. Throws an EFTException when the radio
         /// refuses or does not answer.
         /// </summary>
-        public bool UploadConfigFileFromRadio<TCapabilities>(string localFile, E_EFT_FileTranferMode mode, DisplayStatus displayStatus, TCapabilities capabilities)
+        public bool UploadConfigFileFromRadio(string localFile, E_EFT_FileTranferMode mode, DisplayStatus displayStatus, ltyDBManager.Capabilities capabilities)
         {
             return Transfer(E_EFT_Command.E_CMD_Upload, mode, capabilities, displayStatus, "Reading configuration from the radio",
                 (ftp, remoteFile) => ftp.DownloadFile(remoteFile, localFile))
                 && File.Exists(localFile);
         }
 
-        private bool Transfer<TCapabilities>(E_EFT_Command command, E_EFT_FileTranferMode mode, TCapabilities capabilities,
+        private bool Transfer(E_EFT_Command command, E_EFT_FileTranferMode mode, ltyDBManager.Capabilities capabilities,
             DisplayStatus displayStatus, string message, Action<OpenFTP.FTP, string> transferFile)
         {
             try
@@ -183,9 +183,9 @@ namespace Liberty.ltyEFT
             }
         }
 
-        private static List<string> CapabilityNames<TCapabilities>(TCapabilities capabilities)
+        private static List<string> CapabilityNames(ltyDBManager.Capabilities capabilities)
         {
-            return ltyEnumHelper.getDisplayNames<TCapabilities>(Convert.ToInt32(capabilities));
+            return ltyEnumHelper.getDisplayNames<ltyDBManager.Capabilities>((int)capabilities);
         }
 
         private static string[] Words(string text)

@@ -9,21 +9,13 @@ using Liberty.ltyClasses;
 using Liberty.ltyEFT;
 using Liberty.ssClasses;
 using Xunit;
+using Capabilities = Liberty.ltyClasses.ltyDBManager.Capabilities;
 
 namespace Liberty.Tests
 {
     /// <summary>The EFT client against the stand-in radio (stubs/Radio), started here on 127.0.0.1.</summary>
     public class RadioLinkTests : IClassFixture<RadioLinkTests.StandInRadio>
     {
-        /// <summary>Stands for ltyDBManager.Capabilities (same display names) until the data model builds.</summary>
-        [Flags]
-        public enum Capabilities
-        {
-            [DisplayName("None")] none = 0,
-            [DisplayName("CONFIGPW")] configurationPassword = (1 << 0),
-            [DisplayName("HIDELOCK")] hideLockedChannels = (1 << 1),
-        }
-
         public class StandInRadio : IDisposable
         {
             public readonly int Port = FreePort(SocketType.Dgram, ProtocolType.Udp);
