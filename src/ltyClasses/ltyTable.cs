@@ -56,7 +56,9 @@ namespace Liberty.ltyClasses
             MinCount = minCount;
             MaxCount = maxCount;
             m_ObjectType = type;
-            exportTableToExcel = true;
+            // The configuration's own tables go to Excel: not the system-key tables (static), nor
+            // Config and CRC, whose rows the import makes itself.
+            exportTableToExcel = !isStatic && type != ltyObjectManager.E_Object_t.E_Config && type != ltyObjectManager.E_Object_t.E_CRC;
         }
 
         public bool IsEnabled() { return m_Enabled; }

@@ -40,7 +40,7 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
     /// </summary>
     private Regex regexErrorSheetName = new Regex(String.Format(errorSheetNameFormat, "(?<name>.*)"));
 
-    // mapping from sheet name or table name if no extended property
+    // mapping from sheet name or, as export names the sheet, table nickname if no extended property
     private Dictionary<string, ltyTable> mapSheetNameToLtyTable;
 
 
@@ -2157,10 +2157,10 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
         }
         else
         {
-          sheetName = ltyTable.m_DataTable.TableName;
+          sheetName = ltyTable.m_TableNickName;
         }
 
-        // SheetName, otherwise TableName; a later table with the same name replaces an earlier
+        // SheetName, otherwise the nickname; a later table with the same name replaces an earlier
         // one.
         mapSheetNameToLtyTable[sheetName] = ltyTable;
       }
