@@ -46,6 +46,8 @@ namespace Liberty.Tests
             db.AddDefaultBank();
             db.myRadioDataSetGlobal.TableChannel[1].Tag = "Fire Dispatch";
             db.myRadioDataSetGlobal.TableChannel[1].RxFreq = 851012500;
+            // The zone holds the second channel.
+            db.AddDefaultPosition(db.myRadioDataSetGlobal.TableZone[0].Id, 0, db.myRadioDataSetGlobal.TableChannel[1].Id);
             return db;
         }
 
@@ -96,7 +98,7 @@ namespace Liberty.Tests
             ltyExcelImportExport import;
             Assert.True(Import(file, db, out import), string.Join("; ", import.errorList));
             var expected = Configuration();
-            foreach (string table in new[] { "TableChannel", "TableZone", "TableBank", "TableNetwork", "TableGlobal", "Gps" })
+            foreach (string table in new[] { "TableChannel", "TableZone", "TableBank", "TablePosition", "TableNetwork", "TableGlobal", "Gps" })
                 Assert.Equal(Rows(expected, table), Rows(db, table));
         }
 

@@ -34,9 +34,10 @@ namespace Liberty.ltyClasses.ltyTables
             int primaryKey = ltyObjectManager.CreatePrimaryKey(m_ObjectType, key);
             newRow[myTable.IdColumn] = primaryKey;
             newRow[myTable.TagColumn] = GetNickName() + number;
-            newRow[myTable.OwnerIdColumn] = (int)paramlist[0];
-            newRow[myTable.IndexColumn] = (int)paramlist[1];
-            newRow[myTable.ObjectIdColumn] = (int)paramlist[2];
+            // The Excel import adds each row with no parameters and then fills it from the sheet.
+            newRow[myTable.OwnerIdColumn] = paramlist == null ? -1 : (int)paramlist[0];
+            newRow[myTable.IndexColumn] = paramlist == null ? 0 : (int)paramlist[1];
+            newRow[myTable.ObjectIdColumn] = paramlist == null ? -1 : (int)paramlist[2];
             myTable.Rows.Add(newRow);
             return primaryKey;
         }
