@@ -31,8 +31,6 @@ namespace Liberty.Tests
             dbm.AddDefaultGlobal();
             dbm.AddDefaultGlobalGps();
             dbm.CreateDefaultConfig();
-            // The OTAR profile form sets this; the new row leaves it empty.
-            dbm.myRadioDataSetGlobal.TableOTARProfile[0].MessageNumberPeriod = 1;
             return dbm;
         }
 
