@@ -714,6 +714,8 @@ namespace Liberty {
                 this.columnId.AutoIncrement = true;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnbP1Current.DefaultValue = ((bool)(false));
+                this.columnbP2Current.DefaultValue = ((bool)(false));
             }
 
             public TableScanlistRow NewTableScanlistRow() {
