@@ -17,8 +17,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using Liberty.ltyClasses.ltyDatabase;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyItems;
-using Liberty.ltyClasses.ltyDbObjects;
 using Liberty.ltyEFT;
 using Liberty;
 using Liberty.ltyUI;

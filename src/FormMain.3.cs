@@ -21,15 +21,10 @@ using Liberty;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyDatabase;
 using Liberty.ltyClasses.ltyDatabase.ltyExcel;
-using Liberty.ltyClasses.ltyDatabase.ltyDgv;
-using Liberty.ltyClasses.ltyDatabase.ltyTabInterface;
-using Liberty.ltyClasses.ltyDatabase.ltyTabDefault;
 using Liberty.ltyClasses.ltyFDOF;
 using Liberty.ltyClasses.ltyObjects;
 
 using Liberty.ltyUI;
-using Liberty.ltyUI.ltyDgv;
-using Liberty.ltyUI.ltyDgv.ltyElements;
 
 using Liberty.ssClasses;
 using Liberty.ssUI;
@@ -37,16 +32,10 @@ using Liberty.ssUI;
 using Liberty.ltyEFT;
 
 using ltyEncryption;
-using Liberty.ltyCustomGraph;
 using System.Net.Sockets;
-using Liberty.ltyUI.ltyTabInterface;
-using Liberty.ltyClasses.ltyIPEnums;
 using System.Security.Cryptography;
 using PureComponents.EntrySet;
-using Liberty.ltyClasses.ltySqlManaged;
 using System.Runtime.CompilerServices;
-using ltyEncryption_EXTENSION_METHODS;
-using Liberty.ssMaps.ltyMap.mapWFBandwidthRestriction;
 
 #endregion
 namespace Liberty

@@ -17,16 +17,13 @@ using MRUSample;
 
 using SpreadsheetGear;
 
-using ltySqlManaged.AirBandSqlManaged;
 
 using Liberty.ltyUI;
 using Liberty.ssClasses;
 using Liberty.ssUI;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyModels;
 using Liberty.ltyClasses.ltySysKey;
-using Liberty.ltyClasses.myTreeView;
 
 namespace Liberty
 {

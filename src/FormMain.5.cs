@@ -13,10 +13,7 @@ using Liberty.ltyUI;
 using Liberty.ssUI;
 using Liberty.ltyClasses;
 using Liberty.ssClasses;
-using Liberty.ltyClasses.ltyObjectTypes;
-using Liberty.ltyClasses.ltyXml;
 using Liberty.ltyClasses.ltyObjects;
-using Liberty.ltyClasses.ltyRemoteObjects;
 using Liberty.ltyEFT;
 using Liberty.ltyClasses.ltyFDOF;
 using MRUSample;
@@ -26,9 +23,6 @@ using Microsoft.Win32;
 using System.Threading;
 using SpreadsheetGear;
 using PureComponents.EntrySet;
-using DataGridViewNumericUpDownElements;
-using UICommon;
-using Liberty.ltyClasses.ltyTCPManager;
 
 namespace Liberty
 {

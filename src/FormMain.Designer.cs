@@ -586,18 +586,21 @@ namespace Liberty
             this.saveToFileToolStripMenuItem.Name = "saveToFileToolStripMenuItem";
             this.saveToFileToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.saveToFileToolStripMenuItem.Text = "SaveToFile";
+            this.saveToFileToolStripMenuItem.Click += new System.EventHandler(this.saveToFileToolStripMenuItem_Click);
             // 
             // clearChannelsToolStripMenuItem
             // 
             this.clearChannelsToolStripMenuItem.Name = "clearChannelsToolStripMenuItem";
             this.clearChannelsToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.clearChannelsToolStripMenuItem.Text = "Clear All Fast";
+            this.clearChannelsToolStripMenuItem.Click += new System.EventHandler(this.clearChannelsToolStripMenuItem_Click);
             // 
             // resetPrimaryIndicesToolStripMenuItem
             // 
             this.resetPrimaryIndicesToolStripMenuItem.Name = "resetPrimaryIndicesToolStripMenuItem";
             this.resetPrimaryIndicesToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
             this.resetPrimaryIndicesToolStripMenuItem.Text = "Reset Primary Indices";
+            this.resetPrimaryIndicesToolStripMenuItem.Click += new System.EventHandler(this.resetPrimaryIndicesToolStripMenuItem_Click);
             // 
             // createToolStripMenuItem
             // 

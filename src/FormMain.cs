@@ -18,9 +18,7 @@ using Liberty.ltyUI;
 using Liberty.ssClasses;
 using Liberty.ssUI;
 using Liberty.ltyClasses;
-using Liberty.ssClasses.ssCustomExceptions;
 using Microsoft.Win32;
-using Liberty.ltyClasses.ltyLicensing;
 
 namespace Liberty
 {
@@ -259,7 +257,7 @@ namespace Liberty
 
             // The dongle and policy managers share the single DB manager instance with every page
             // form.
-            m_DongleManager = new ltySysKey.ltyDongleManager(myAppDBManager);
+            m_DongleManager = new ltyClasses.ltySysKey.ltyDongleManager(myAppDBManager);
             
             m_PolicyManager = new ltyClasses.ltyObjects.ltyPolicyManager(myAppDBManager);
 
