@@ -1,8 +1,7 @@
 namespace Liberty.ltyUI
 {
     /// <summary>
-    /// One entry of a key list shown in a grid combo column: the key's id (-1 for "None") and its
-    /// name.
+    /// An encryption key as offered in the key column of the talkgroup grid (value "id", text "tag").
     /// </summary>
     public class KeyData
     {
