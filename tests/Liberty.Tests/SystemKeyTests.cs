@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Security.Cryptography;
+using System.Threading;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
@@ -32,15 +34,64 @@ namespace Liberty.Tests
             return dbm;
         }
 
+        static FormSystemKey NewSystemKeyForm(ltyDBManager db)
+        {
+            return new FormSystemKey(null, db, new ltyLogger(null), new ltyDongleManager(db), ltyObjectManager.E_Object_t.E_SysKeyPolicy);
+        }
+
+        // Start-up: FormMain creates the form hidden and scans in the background; safekeyEvent
+        // reports the end of the scan and FormMain then calls completeScan.
         [Fact]
-        public void ScanWithNoKeyFindsNoKeys()
+        public void BackgroundScanWithNoKeyFindsNoKeysAndReportsTheEnd()
         {
             var db = NewConfiguration();
-            var dongles = new ltyDongleManager(db);
+            var reports = new List<bool>();
+            db.safekeyEvent += (s, e) => { lock (reports) reports.Add(e.scanInProgress); };
+            var form = NewSystemKeyForm(db);
+            var done = new ManualResetEvent(false);
 
-            Assert.Empty(dongles.GetListOfAttachedDongles(ltyDongleManager.ltyDongleType.E_MasterAndDaughterDongle, ltyGlobalConfig.E_RADIX_T.E_RADIX_DECIMAL, true));
-            Assert.False(dongles.IsAnyDonglePresent(ltyDongleManager.ltyDongleType.E_DaughterDongle));
+            form.scanSystemKeysInBackground(() => done.Set());
+            Assert.True(done.WaitOne(10000));
+            form.completeScan();
+
+            Assert.Equal(new[] { true, false }, reports.GetRange(0, 2));
+            Assert.Equal(0, db.mySystemKeyDataSetGlobal.TDongle.Count);
             Assert.Empty(db.myPolicyManager.GetListOfLicensesOfType(ltySysKeyDongle.E_SysKeyDongleType.MasterKeyDongle));
+        }
+
+        [Fact]
+        public void ManageSystemKeysShowsNoKeyAfterRescan()
+        {
+            var db = NewConfiguration();
+            string shown = null;
+            using (var form = NewSystemKeyForm(db))
+            {
+                form.Shown += delegate
+                {
+                    ((Button)form.Controls.Find("buttonReScan", true)[0]).PerformClick();
+                    shown = form.Controls.Find("labelMasterKey", true)[0].Text;
+                    form.Close();
+                };
+                form.ShowDialog();
+            }
+            Assert.Equal("There are 0 Master Keys attached.", shown);
+        }
+
+        [Fact]
+        public void ManageUnitIdsOpensOnTheConfigurationsNetworks()
+        {
+            var db = NewConfiguration();
+            var forms = new[] {
+                new FormUnitId(db, db.myPolicyManager, new ltyLogger(null), ltyObjectManager.E_Object_t.E_Network),
+                new FormUnitId(db, NewConfiguration(), db.myPolicyManager, "123456", new ltyLogger(null), ltyObjectManager.E_Object_t.E_Network) };
+            foreach (var form in forms)
+            {
+                int rows = -1;
+                form.Shown += delegate { rows = ((DataGridView)form.Controls.Find("dataGridViewNetwork", true)[0]).Rows.Count; form.Close(); };
+                form.ShowDialog();
+                form.Dispose();
+                Assert.Equal(db.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All).Count, rows);
+            }
         }
 
         [Fact]
