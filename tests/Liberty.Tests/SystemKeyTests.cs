@@ -47,12 +47,13 @@ namespace Liberty.Tests
             var db = NewConfiguration();
             var reports = new List<bool>();
             db.safekeyEvent += (s, e) => { lock (reports) reports.Add(e.scanInProgress); };
-            var form = NewSystemKeyForm(db);
             var done = new ManualResetEvent(false);
-
-            form.scanSystemKeysInBackground(() => done.Set());
-            Assert.True(done.WaitOne(10000));
-            form.completeScan();
+            using (var form = NewSystemKeyForm(db))
+            {
+                form.scanSystemKeysInBackground(() => done.Set());
+                Assert.True(done.WaitOne(10000));
+                form.completeScan();
+            }
 
             Assert.Equal(new[] { true, false }, reports.GetRange(0, 2));
             Assert.Equal(0, db.mySystemKeyDataSetGlobal.TDongle.Count);
