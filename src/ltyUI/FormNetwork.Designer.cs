@@ -945,7 +945,7 @@ namespace Liberty.ltyUI
             // checkBoxConvNetworkGPSEnabled
             // 
             this.checkBoxConvNetworkGPSEnabled.AutoSize = true;
-            this.checkBoxConvNetworkGPSEnabled.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bindingSourceNetwork, "bGpsCapable", true));
+            this.checkBoxConvNetworkGPSEnabled.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceNetwork, "bGpsCapable", true));
             this.checkBoxConvNetworkGPSEnabled.Location = new System.Drawing.Point(45, 11);
             this.checkBoxConvNetworkGPSEnabled.Name = "checkBoxConvNetworkGPSEnabled";
             this.checkBoxConvNetworkGPSEnabled.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
