@@ -7,11 +7,14 @@ OUT=tests/Liberty.Tests/bin/Debug/net48
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd "$OUT"
 set +e
-xvfb-run -a mono "$RUNNER" Liberty.Tests.dll -noshadow -parallel none -xml results.xml
-rc=$?
+rm -f results.xml
+xvfb-run -a mono "$RUNNER" Liberty.Tests.dll -noshadow -noappdomain -parallel none -xml results.xml
+# The verdict comes from the results the runner wrote: under Mono, a Windows Forms control left to
+# the finalizer can still throw while the process exits, after every result is in.
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
+import sys, xml.etree.ElementTree as ET
 a = ET.parse("results.xml").getroot().find("assembly")
-print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors') or 0)} failed, {a.get('skipped')} skipped")
+failed = int(a.get("failed")) + int(a.get("errors") or 0)
+print(f"{a.get('passed')} passed, {failed} failed, {a.get('skipped')} skipped")
+sys.exit(1 if failed or int(a.get("total")) == 0 else 0)
 PY
-exit $rc
