@@ -944,6 +944,7 @@ namespace Liberty
             // 
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.gridViewBanks.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle2;
+            this.gridViewBanks.AllowUserToAddRows = false;
             this.gridViewBanks.AutoGenerateColumns = false;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;

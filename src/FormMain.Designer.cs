@@ -799,7 +799,7 @@ namespace Liberty
             this.toolStripMenuItemAddEncryptionKey.Size = new System.Drawing.Size(166, 22);
             this.toolStripMenuItemAddEncryptionKey.Tag = "E_EncryptionKey";
             this.toolStripMenuItemAddEncryptionKey.Text = "Add Key";
-            this.toolStripMenuItemAddEncryptionKey.Click += new System.EventHandler(this.toolStripButtonAddNewObject_Click);
+            this.toolStripMenuItemAddEncryptionKey.Click += new System.EventHandler(this.toolStripButtonAddEncryptionKey_Click);
             // 
             // toolStripSeparator10
             // 
