@@ -374,6 +374,7 @@ namespace Liberty {
                 base.Columns.Add(this.columnAttributes);
                 this.columnRadioRSN = new global::System.Data.DataColumn("RadioRSN", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRadioRSN);
+                this.columnRadioRSN.DefaultValue = ((string)(""));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;
@@ -713,6 +714,8 @@ namespace Liberty {
                 this.columnId.AutoIncrement = true;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnbP1Current.DefaultValue = ((bool)(false));
+                this.columnbP2Current.DefaultValue = ((bool)(false));
             }
 
             public TableScanlistRow NewTableScanlistRow() {
@@ -2999,6 +3002,7 @@ namespace Liberty {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;
+                this.columnMessageNumberPeriod.DefaultValue = ((int)(1));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
