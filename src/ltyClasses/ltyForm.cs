@@ -477,6 +477,10 @@ namespace Liberty.ltyClasses
 			for (int i = 0; i < parentCtl.Controls.Count; i++)
 			{
 				Control c = parentCtl.Controls[i];
+				// Mono's ErrorProvider puts an icon window of its own beside each control it is asked
+				// about; asking about that window too would add windows without end.
+				if (c.GetType().DeclaringType == typeof(ErrorProvider))
+					continue;
 				// A nested ltyForm reports through its own ErrorProvider rather than the one
 				// passed in.
 				if (c is ltyForm)

@@ -164,16 +164,16 @@ namespace Liberty.ltyUI
             string errorString = string.Empty;
             bool validateStatus = true;
 
-            if (dataGridViewNetworkId.RowCount == 0)
+            if (dataGridViewNetworkId.RowCount == 0 || dataGridViewNetworkId.CurrentCell == null)
             {
-                // An empty grid has nothing to check, so the status stays as it was.
+                // An empty grid, or one with no current cell (not shown yet), has nothing being
+                // edited to check, so the status stays as it was.
                 validateStatus = validateStatus && true;
             }
             else
             {
                 // Only the grid's current cell is checked, using EditedFormattedValue so that a
-                // value still being typed is included. This relies on the grid having a current
-                // cell whenever it has rows.
+                // value still being typed is included.
                 validateStatus &= ValidateNetworkIdInput(dataGridViewNetworkId.CurrentCell.EditedFormattedValue.ToString(), out errorString);
             }
 

@@ -281,6 +281,9 @@ namespace Liberty.ltyUI
             for (int jj = 0; jj < parentCtl.Controls.Count; jj++)
             {
                 Control tempCtl = parentCtl.Controls[jj];
+                // Skips the icon windows Mono's ErrorProvider adds beside the controls it is asked about.
+                if (tempCtl.GetType().DeclaringType == typeof(ErrorProvider))
+                    continue;
                 tempString = errProvider.GetError(tempCtl);
                 if (tempString != String.Empty)
                 {

@@ -183,7 +183,8 @@ namespace Liberty.ltyUI
 
         public override bool IsValid()
         {
-            if (dataGridViewKeyset.RowCount == 0)
+            // No current cell (the grid not shown yet) means nothing is being edited.
+            if (dataGridViewKeyset.RowCount == 0 || dataGridViewKeyset.CurrentCell == null)
                 return true;
 
             string errorString;

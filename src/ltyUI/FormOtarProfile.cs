@@ -228,6 +228,9 @@ namespace Liberty.ltyUI
             for (int i = 0; i < parentCtl.Controls.Count; i++)
             {
                 Control ctl = parentCtl.Controls[i];
+                // Skips the icon windows Mono's ErrorProvider adds beside the controls it is asked about.
+                if (ctl.GetType().DeclaringType == typeof(ErrorProvider))
+                    continue;
                 // GetError returns an empty string for a control with no error, so only real
                 // messages are appended, one per line.
                 error = errProvider.GetError(ctl);

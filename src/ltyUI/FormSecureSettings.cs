@@ -74,7 +74,10 @@ namespace Liberty.ltyUI
 
         public override string GetAllErrors()
         {
-            return GetListOfErrors();
+            string errors = string.Empty;
+            foreach (ltyForm form in myFormManager.myFormList)
+                errors += form.GetListOfErrors();
+            return errors;
         }
 
         public override void SetDebugMode(bool debugMode)

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Liberty.ltyClasses;
+using Liberty.ltyUI;
+using Liberty.ssClasses;
+using Xunit;
+using E = Liberty.ltyClasses.ltyObjectManager.E_Object_t;
+
+namespace Liberty.Tests
+{
+    public class PageFormTests
+    {
+        // File > New, as FormMain does it.
+        static ltyDBManager NewConfiguration()
+        {
+            var db = new ltyDBManager(new ltyLogger(null));
+            db.ClearAll();
+            db.AddDefaultGlobal();
+            db.AddDefaultGlobalGps();
+            db.CreateDefaultConfig();
+            return db;
+        }
+
+        static int NetworkId(ltyDBManager db) { return db.GetListOfObjects(E.E_Network, string.Empty)[0].GetId(); }
+
+        static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        // An item of the form's own navigator (not of a form embedded in it).
+        static ToolStripItem Item(Control form, string name)
+        {
+            return form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == name);
+        }
+
+        // Each page form as FormMain creates it (FormMain itself as parent aside), the type its
+        // grid shows, and how an object of that type is put into the configuration first.
+        static readonly (string name, Func<ltyDBManager, ltyForm> create, E type, Action<ltyDBManager> seed)[] Pages =
+        {
+            ("Channels", db => new FormChannel(null, db, db.myLogger, E.E_Channel), E.E_Channel, db => db.AddDefaultObject(E.E_Channel)),
+            ("Zones", db => new FormZone(null, db, db.myLogger, E.E_Zone), E.E_Zone, db => db.AddDefaultZone()),
+            ("Globals", db => new Liberty.ssUI.FormGlobal(null, db, db.myLogger, E.E_Global), E.E_Global, db => { }),
+            ("Scanlists", db => new FormScanlist(null, db, db.myLogger, E.E_Scanlist), E.E_Scanlist, db => db.AddDefaultScanlist()),
+            ("Personalities", db => new FormPersonality(null, db, db.myLogger, E.E_Personality), E.E_Personality, db => db.AddDefaultObject(E.E_Personality, NetworkId(db))),
+            ("Secure Settings", db => new FormSecureSettings(null, db, db.myLogger, E.E_None), E.E_EncryptionKey, db => db.AddDefaultObject(E.E_EncryptionKey, 1)),
+            ("Picklists", db => new FormPicklists(null, db, db.myLogger, E.E_None), E.E_TonePicklist, db => db.AddDefaultObject(E.E_TonePicklist)),
+            ("Debug", db => new FormDebug(null, db, db.myLogger), E.E_Zone, db => db.AddDefaultZone()),
+        };
+
+        [Fact]
+        public void EachPageShowsEditsAddsDeletesAndReportsABlankName()
+        {
+            var openState = ltyGlobalConfig.gcAppState.myUIState;
+            ltyGlobalConfig.gcAppState.myUIState = ltyAppState.E_LtyAppStates.E_ConfigOpened;
+            try
+            {
+                foreach (var page in Pages)
+                    CheckPage(page.name, page.create, page.type, page.seed);
+            }
+            finally
+            {
+                ltyGlobalConfig.gcAppState.myUIState = openState;
+            }
+        }
+
+        static void CheckPage(string name, Func<ltyDBManager, ltyForm> create, E type, Action<ltyDBManager> seed)
+        {
+            var db = NewConfiguration();
+            seed(db);
+            using (var main = new Form())
+            {
+                var tabs = new TabControl { Dock = DockStyle.Fill };
+                var tabPage = new TabPage();
+                tabs.TabPages.Add(tabPage);
+                main.Controls.Add(tabs);
+                ltyForm form = create(db);
+                new ltyFormManager(main).Add(tabPage, form, name, Color.Azure, ltyForm.E_DisplayModes.E_NormalMode);
+                main.Show();
+                if (form is FormDebug)
+                    ((ToolStripComboBox)Item(form, "toolStripComboBoxTable")).SelectedItem = type;
+                Application.DoEvents();
+
+                BindingSource bs = db.GetBindingSourceViaType(type);
+                DataGridView grid = All(form).OfType<DataGridView>().First(g => g.DataSource == bs);
+                int count = db.GetObjectCount(type);
+                Assert.True(count > 0 && grid.Rows.Count == count, name + ": shows the configuration's objects");
+
+                // Add and delete through the navigator's buttons, where the type and the licences
+                // allow them (a personality needs a licensed trunking network).
+                var add = Item(grid.FindForm(), "toolStripButtonAdd");
+                string refusal = string.Empty;
+                if (add.Enabled && db.CanAdd(1, type, ref refusal))
+                {
+                    add.PerformClick();
+                    Assert.True(db.GetObjectCount(type) == count + 1, name + ": add");
+                    Item(grid.FindForm(), "toolStripButtonDelete").PerformClick();
+                    Assert.True(db.GetObjectCount(type) == count, name + ": delete");
+                }
+
+                int last = grid.Rows.Count - 1;
+                grid.Rows[last].Cells["Tag"].Value = "Edited";
+                bs.EndEdit();
+                Assert.True(db.GetTableViaType(type).m_DataTable.Select("Tag = 'Edited'").Length == 1, name + ": an edit reaches the DataSet");
+                Assert.True(form.IsValid(), name + ": valid");
+
+                grid.Rows[last].Cells["Tag"].Value = "";
+                bs.EndEdit();
+                Assert.False(form.IsValid(), name + ": a blank name is invalid");
+                Assert.True(form.GetAllErrors().Contains("may not be blank"), name + ": the blank name is reported");
+                main.Close();
+            }
+        }
+    }
+}
