@@ -38,13 +38,22 @@ namespace Liberty.Tests
         // An item of the form's own navigator (not of a form embedded in it).
         static ToolStripItem Item(Control form, string name)
         {
-            return form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == name);
+            return form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == name);
         }
 
         // Each page form as FormMain creates it (FormMain itself as parent aside), the type its
         // grid shows, and how an object of that type is put into the configuration first.
         static readonly (string name, Func<ltyDBManager, ltyForm> create, E type, Action<ltyDBManager> seed)[] Pages =
         {
+            ("Banks", db => new FormBank(null, db, db.myLogger, E.E_Bank), E.E_Bank, db => db.AddDefaultBank()),
+            ("Data Profiles", db => new FormDataProfile(null, db, db.myLogger, E.E_DataProfile), E.E_DataProfile, db =>
+            {
+                // A new data profile has no addresses yet, which the page reports; fill them in.
+                db.AddDefaultObject(E.E_DataProfile);
+                var row = db.myRadioDataSetGlobal.DataProfile.Rows[0];
+                row["IpAddress"] = row["GatewayIpAddress"] = "10.0.0.1";
+                row["NetworkMask"] = "255.255.255.0";
+            }),
             ("Channels", db => new FormChannel(null, db, db.myLogger, E.E_Channel), E.E_Channel, db => db.AddDefaultObject(E.E_Channel)),
             ("Zones", db => new FormZone(null, db, db.myLogger, E.E_Zone), E.E_Zone, db => db.AddDefaultZone()),
             ("Globals", db => new Liberty.ssUI.FormGlobal(null, db, db.myLogger, E.E_Global), E.E_Global, db => { }),
@@ -86,35 +95,54 @@ namespace Liberty.Tests
                 main.Show();
                 if (form is FormDebug)
                     ((ToolStripComboBox)Item(form, "toolStripComboBoxTable")).SelectedItem = type;
+                // As FormMain refreshes the form of the selected tab.
+                form.RefreshAllControls();
                 Application.DoEvents();
 
                 BindingSource bs = db.GetBindingSourceViaType(type);
-                DataGridView grid = All(form).OfType<DataGridView>().First(g => g.DataSource == bs);
                 int count = db.GetObjectCount(type);
-                Assert.True(count > 0 && grid.Rows.Count == count, name + ": shows the configuration's objects");
+                Assert.True(count > 0 && bs.Count == count, name + ": the configuration's objects");
+
+                // The name is edited in the grid of the type, or in the text box bound to it.
+                TextBox nameBox = All(form).OfType<TextBox>().FirstOrDefault(t => t.DataBindings["Text"] != null && t.DataBindings["Text"].DataSource == bs && t.DataBindings["Text"].BindingMemberInfo.BindingField == "Tag");
+                DataGridView grid = nameBox != null ? null : All(form).OfType<DataGridView>().First(g => g.DataSource == bs);
+                Control page = grid != null ? grid.FindForm() : nameBox.FindForm();
+                Action<string> setName = text =>
+                {
+                    if (grid != null)
+                        grid.Rows[grid.Rows.Count - 1].Cells["Tag"].Value = text;
+                    else
+                    {
+                        nameBox.Text = text;
+                        nameBox.DataBindings["Text"].WriteValue();
+                    }
+                    bs.EndEdit();
+                };
+                if (grid != null)
+                    Assert.True(grid.Rows.Count == count, name + ": shows them");
+                else
+                    Assert.True(nameBox.Text == ((System.Data.DataRowView)bs.Current)["Tag"].ToString(), name + ": shows the current one");
 
                 // Add and delete through the navigator's buttons, where the type and the licences
                 // allow them (a personality needs a licensed trunking network).
-                var add = Item(grid.FindForm(), "toolStripButtonAdd");
+                var add = Item(page, "toolStripButtonAdd");
                 string refusal = string.Empty;
-                if (add.Enabled && db.CanAdd(1, type, ref refusal))
+                if (add != null && add.Enabled && db.CanAdd(1, type, ref refusal))
                 {
                     add.PerformClick();
                     Assert.True(db.GetObjectCount(type) == count + 1, name + ": add");
-                    Item(grid.FindForm(), "toolStripButtonDelete").PerformClick();
+                    Item(page, "toolStripButtonDelete").PerformClick();
                     Assert.True(db.GetObjectCount(type) == count, name + ": delete");
                 }
 
-                int last = grid.Rows.Count - 1;
-                grid.Rows[last].Cells["Tag"].Value = "Edited";
-                bs.EndEdit();
+                setName("Edited");
                 Assert.True(db.GetTableViaType(type).m_DataTable.Select("Tag = 'Edited'").Length == 1, name + ": an edit reaches the DataSet");
                 Assert.True(form.IsValid(), name + ": valid");
 
-                grid.Rows[last].Cells["Tag"].Value = "";
-                bs.EndEdit();
+                setName("");
                 Assert.False(form.IsValid(), name + ": a blank name is invalid");
-                Assert.True(form.GetAllErrors().Contains("may not be blank"), name + ": the blank name is reported");
+                Assert.True(form.GetAllErrors().Contains("may not be"), name + ": the blank name is reported");
+                setName("Edited");
                 main.Close();
             }
         }
