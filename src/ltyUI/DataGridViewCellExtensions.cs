@@ -6,12 +6,12 @@ namespace Liberty.ltyUI
     public static class DataGridViewCellExtensions
     {
         /// <summary>
-        /// Greys a cell the user may not edit, in the colours FormWithGrid gives read-only grids.
+        /// Greys a cell the way the read-only grids are greyed.
         /// </summary>
         public static void setDisabledAppearance(this DataGridViewCell cell)
         {
-            cell.Style.ForeColor = SystemColors.GrayText;
             cell.Style.BackColor = SystemColors.Control;
+            cell.Style.ForeColor = SystemColors.GrayText;
         }
     }
 }

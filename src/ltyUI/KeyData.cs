@@ -1,7 +1,8 @@
 namespace Liberty.ltyUI
 {
     /// <summary>
-    /// An encryption key as offered in the key column of the talkgroup grid (value "id", text "tag").
+    /// One entry of a key list shown in a grid combo column: the key's id (-1 for "None") and its
+    /// name.
     /// </summary>
     public class KeyData
     {
