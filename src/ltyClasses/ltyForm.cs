@@ -492,7 +492,8 @@ namespace Liberty.ltyClasses
 					// With no provider, nothing below this control is visited.
 					if (errProvider != null)
 					{
-						errString = errProvider.GetError(c);
+						// Mono's GetError adds an icon window to the control's parent: a TabControl refuses it, and the provider's own windows would add more without end.
+						errString = c is TabPage || c.GetType().DeclaringType == typeof(ErrorProvider) ? string.Empty : errProvider.GetError(c);
 						if (errString != string.Empty)
 						{
 							// Each message ends with "\n", so two errors give "A\nB\n".

@@ -263,6 +263,7 @@ namespace Liberty.ltyUI
             ObjType = objType;
 
             InitializeComponent();
+            LoadFixedLists();
 
             // The designer binds to data sets of its own. These lines repoint the sources at the
             // shared global data sets, which the DB manager reads and writes.
@@ -285,7 +286,6 @@ namespace Liberty.ltyUI
             // "Default".
             bindingNavNetworkComboBoxDefault.SelectedIndex = 0;
 
-            LoadFixedLists();
             CreateSubForms();
             AlignControls();
         }

@@ -41,6 +41,7 @@ namespace Liberty.Tests
             host.Controls.Add(form);
             form.Show();
             host.Show();
+            form.RefreshAllControls(); // as FormMain does once a configuration is open
 
             // Message boxes are closed as they open, and their text kept.
             messageCloser.Tick += (s, e) =>
@@ -48,7 +49,7 @@ namespace Liberty.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     if (open.GetType().Name.Contains("MessageBox"))
                     {
-                        messages.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)) + " " + open.Text);
+                        messages.Add(open.Text + ": " + open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(open));
                         open.Close();
                     }
             };
@@ -57,8 +58,8 @@ namespace Liberty.Tests
 
         public void Dispose()
         {
-            messageCloser.Stop();
-            host.Close();
+            host.Dispose(); // Close would validate the page and ask for a name
+            messageCloser.Dispose();
             ltyGlobalConfig.gcAppState.myUIState = ltyAppState.E_LtyAppStates.E_ConfigClosed;
         }
 
