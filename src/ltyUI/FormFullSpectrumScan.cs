@@ -185,6 +185,7 @@ namespace Liberty.ltyUI
 
             this.radioButtonFullSpectrumUseFullSpectrumCCList.Checked = this.IsFullSpectrumScanFrequencyRangeEnabled();
             this.radioButtonFullSpectrumUseChannelIdList.Checked = !this.radioButtonFullSpectrumUseFullSpectrumCCList.Checked;
+            this.numericUpDownFullSpectrumScanInterruptTimer.Value = m_CurrentNetworkRow.FullSpectrumScanTimeout;
 
             string filterColumnName = myDBManager.myRadioDataSetGlobal.TableControlChannelList.OwnerIdColumn.ToString();
             // Shows only the ranges owned by the current network. With network Id 7, the filter

@@ -803,6 +803,8 @@ namespace Liberty.ltyUI
         public override void SetDebugMode(bool debugMode)
         {
             base.SetDebugMode(debugMode);
+            foreach (ltyForm subForm in SubForms)
+                subForm.SetDebugMode(debugMode);
             // The grid view tab is shown only in debug mode.
             if (!debugMode)
                 tabNetworkFormView.TabPages.Remove(tabPageGridView);

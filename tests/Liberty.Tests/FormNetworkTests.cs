@@ -96,6 +96,10 @@ namespace Liberty.Tests
             Assert.True(Get<CheckBox>(form, "checkBoxTrunkingSystem").Checked);
             Assert.Equal(new[] { "tabPageTrunking" }, pages.Cast<TabPage>().Select(p => p.Name));
             Assert.Equal(db.myRadioDataSetGlobal.TableNetwork.Rows[1]["Tag"], Get<TextBox>(form, "textBoxNetworkTag").Text);
+
+            // Leaving the page writes back what its controls show: the values of the network.
+            form.ValidateChildren();
+            Assert.Equal(ltyNetwork.DEFAULT_FULL_SPECTRUM_SCAN_TIMEOUT_SECONDS, db.myRadioDataSetGlobal.TableNetwork.Rows[1]["FullSpectrumScanTimeout"]);
         }
 
         [Fact]
