@@ -398,6 +398,10 @@ namespace Liberty.ltyUI
 
         private void bindingSourceNetwork_CurrentChanged(object sender, EventArgs e)
         {
+            // Mono tells of the new row before the bound controls show it. They read it first, so a
+            // focus change in the refresh does not write the old row's values into the new one.
+            foreach (Binding binding in bindingSourceNetwork.CurrencyManager.Bindings)
+                binding.ReadValue();
             RefreshAllControls();
         }
 

@@ -103,6 +103,18 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void MovingOnFromTheNameKeepsEachNetworksName()
+        {
+            var names = db.myRadioDataSetGlobal.TableNetwork.Rows.Cast<DataRow>().Select(r => r["Tag"]).ToList();
+            Get<TextBox>(form, "textBoxNetworkTag").Focus();
+            Get<ToolStripItem>(form, "bindingNavNetworkMoveNextItem").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(names, db.myRadioDataSetGlobal.TableNetwork.Rows.Cast<DataRow>().Select(r => r["Tag"]));
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void SiteAndTalkgroupAddedThroughTheHostedListsReachTheDataSet()
         {
             var data = db.myRadioDataSetGlobal;
