@@ -477,6 +477,10 @@ namespace Liberty.ltyClasses
 			for (int i = 0; i < parentCtl.Controls.Count; i++)
 			{
 				Control c = parentCtl.Controls[i];
+				// Mono's ErrorProvider puts an icon window of its own beside each control it is asked
+				// about; asking about that window too would add windows without end.
+				if (c.GetType().DeclaringType == typeof(ErrorProvider))
+					continue;
 				// A nested ltyForm reports through its own ErrorProvider rather than the one
 				// passed in.
 				if (c is ltyForm)
@@ -492,8 +496,8 @@ namespace Liberty.ltyClasses
 					// With no provider, nothing below this control is visited.
 					if (errProvider != null)
 					{
-						// Mono's GetError adds an icon window to the control's parent: a TabControl refuses it, and the provider's own windows would add more without end.
-						errString = c is TabPage || c.GetType().DeclaringType == typeof(ErrorProvider) ? string.Empty : errProvider.GetError(c);
+						// Mono's GetError also adds an icon window to a tab page's parent, which a TabControl refuses.
+						errString = c is TabPage ? string.Empty : errProvider.GetError(c);
 						if (errString != string.Empty)
 						{
 							// Each message ends with "\n", so two errors give "A\nB\n".
