@@ -496,7 +496,8 @@ namespace Liberty.ltyClasses
 					// With no provider, nothing below this control is visited.
 					if (errProvider != null)
 					{
-						errString = errProvider.GetError(c);
+						// Mono's GetError also adds an icon window to a tab page's parent, which a TabControl refuses.
+						errString = c is TabPage ? string.Empty : errProvider.GetError(c);
 						if (errString != string.Empty)
 						{
 							// Each message ends with "\n", so two errors give "A\nB\n".

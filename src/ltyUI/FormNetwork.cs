@@ -263,6 +263,7 @@ namespace Liberty.ltyUI
             ObjType = objType;
 
             InitializeComponent();
+            LoadFixedLists();
 
             // The designer binds to data sets of its own. These lines repoint the sources at the
             // shared global data sets, which the DB manager reads and writes.
@@ -285,7 +286,6 @@ namespace Liberty.ltyUI
             // "Default".
             bindingNavNetworkComboBoxDefault.SelectedIndex = 0;
 
-            LoadFixedLists();
             CreateSubForms();
             AlignControls();
         }
@@ -398,6 +398,10 @@ namespace Liberty.ltyUI
 
         private void bindingSourceNetwork_CurrentChanged(object sender, EventArgs e)
         {
+            // Mono tells of the new row before the bound controls show it. They read it first, so a
+            // focus change in the refresh does not write the old row's values into the new one.
+            foreach (Binding binding in bindingSourceNetwork.CurrencyManager.Bindings)
+                binding.ReadValue();
             RefreshAllControls();
         }
 
@@ -803,6 +807,8 @@ namespace Liberty.ltyUI
         public override void SetDebugMode(bool debugMode)
         {
             base.SetDebugMode(debugMode);
+            foreach (ltyForm subForm in SubForms)
+                subForm.SetDebugMode(debugMode);
             // The grid view tab is shown only in debug mode.
             if (!debugMode)
                 tabNetworkFormView.TabPages.Remove(tabPageGridView);

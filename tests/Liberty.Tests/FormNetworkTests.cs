@@ -41,6 +41,7 @@ namespace Liberty.Tests
             host.Controls.Add(form);
             form.Show();
             host.Show();
+            form.RefreshAllControls(); // as FormMain does once a configuration is open
 
             // Message boxes are closed as they open, and their text kept.
             messageCloser.Tick += (s, e) =>
@@ -48,7 +49,7 @@ namespace Liberty.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     if (open.GetType().Name.Contains("MessageBox"))
                     {
-                        messages.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)) + " " + open.Text);
+                        messages.Add(open.Text + ": " + open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(open));
                         open.Close();
                     }
             };
@@ -57,8 +58,8 @@ namespace Liberty.Tests
 
         public void Dispose()
         {
-            messageCloser.Stop();
-            host.Close();
+            host.Dispose(); // Close would validate the page and ask for a name
+            messageCloser.Dispose();
             ltyGlobalConfig.gcAppState.myUIState = ltyAppState.E_LtyAppStates.E_ConfigClosed;
         }
 
@@ -95,6 +96,22 @@ namespace Liberty.Tests
             Assert.True(Get<CheckBox>(form, "checkBoxTrunkingSystem").Checked);
             Assert.Equal(new[] { "tabPageTrunking" }, pages.Cast<TabPage>().Select(p => p.Name));
             Assert.Equal(db.myRadioDataSetGlobal.TableNetwork.Rows[1]["Tag"], Get<TextBox>(form, "textBoxNetworkTag").Text);
+
+            // Leaving the page writes back what its controls show: the values of the network.
+            form.ValidateChildren();
+            Assert.Equal(ltyNetwork.DEFAULT_FULL_SPECTRUM_SCAN_TIMEOUT_SECONDS, db.myRadioDataSetGlobal.TableNetwork.Rows[1]["FullSpectrumScanTimeout"]);
+        }
+
+        [Fact]
+        public void MovingOnFromTheNameKeepsEachNetworksName()
+        {
+            var names = db.myRadioDataSetGlobal.TableNetwork.Rows.Cast<DataRow>().Select(r => r["Tag"]).ToList();
+            Get<TextBox>(form, "textBoxNetworkTag").Focus();
+            Get<ToolStripItem>(form, "bindingNavNetworkMoveNextItem").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(names, db.myRadioDataSetGlobal.TableNetwork.Rows.Cast<DataRow>().Select(r => r["Tag"]));
+            Assert.Empty(messages);
         }
 
         [Fact]
