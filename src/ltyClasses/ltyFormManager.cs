@@ -37,6 +37,8 @@ namespace Liberty.ltyClasses
                 host.Text = title;
             host.Tag = form;
             host.Controls.Add(form);
+            // In front of what the host already holds (the Designer's placeholder tree).
+            form.BringToFront();
             form.Show();
 
             myFormList.Add(form);

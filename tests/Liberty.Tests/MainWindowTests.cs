@@ -129,5 +129,37 @@ namespace Liberty.Tests
             }
             finally { Shut(form); }
         }
+
+        [Fact]
+        public void AnExportedWorkbookWithKeysAndContactsOpensWhenDroppedOnTheWindow()
+        {
+            string workbook = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddEncryptionKey");
+                // A keyset of the key and a contact on the network, as their page forms add them.
+                db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Keyset, db.myRadioDataSetGlobal.TableEncryptionKey[0].Id, 1, 1, "0123456789ABCDEF0123456789ABCDEF");
+                db.AddDefaultObject(ltyObjectManager.E_Object_t.E_ContactNetworkList, db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Contact), db.myRadioDataSetGlobal.TableNetwork[0].Id);
+                // File > Export, as its handler writes the workbook.
+                db.SaveToFile(workbook, ltyConfigFileValidater.CONFIG_FILE_FORMAT.E_ExcelXls);
+                db.SetDataNotModified();
+
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { workbook }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
+                var messages = AnswerMessageBoxes(() => typeof(FormMain).GetMethod("FormMain_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, drop }));
+
+                Assert.Empty(messages);
+                Assert.True(ltyGlobalConfig.gcAppState.IsOpen());
+                foreach (var type in new[] { ltyObjectManager.E_Object_t.E_EncryptionKey, ltyObjectManager.E_Object_t.E_Keyset, ltyObjectManager.E_Object_t.E_ContactNetworkList })
+                    Assert.Equal(1, db.GetRawObjectCount(type));
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(workbook);
+            }
+        }
     }
 }

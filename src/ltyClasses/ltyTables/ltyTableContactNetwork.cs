@@ -39,8 +39,9 @@ namespace Liberty.ltyClasses.ltyTables
         {
             RadioDBCEDataSet.TableContactNetworkListRow refRow = (RadioDBCEDataSet.TableContactNetworkListRow)myTable.NewRow();
 
-            int ownerPrimaryKey = ((int)paramlist[0]);
-            int networkPrimaryKey = ((int)paramlist[1]);
+            // The Excel import gives no paramlist: owner and network are then read from the sheet.
+            int ownerPrimaryKey = paramlist == null ? -1 : ((int)paramlist[0]);
+            int networkPrimaryKey = paramlist == null ? -1 : ((int)paramlist[1]);
 
             ///////////////////////////////Name and prefix construction///////////////////////////////
             int Id = ((int)refRow[((RadioDBCEDataSet.TableContactNetworkListDataTable)(myTable)).IdColumn]);

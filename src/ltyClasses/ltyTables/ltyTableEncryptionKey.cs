@@ -45,8 +45,8 @@ namespace Liberty.ltyClasses.ltyTables
             tagRow[myTable.IdColumn] = newPrimaryKey;
             tagRow[myTable.VersionColumn] = ltyObjectVersionManager.GetObjectVersion(ltyObjectManager.E_Object_t.E_EncryptionKey);
             tagRow[myTable.AlgorithmTypeColumn] = ltyEncryptionKey.defaultAlgorithmType.toDisplayString();
-            // paramlist must hold at least one element, or this throws.
-            tagRow[myTable.SLNColumn] = Convert.ToInt32(paramlist[0]);
+            // The Excel import gives no paramlist: the SLN is then read from the sheet.
+            tagRow[myTable.SLNColumn] = paramlist == null ? 0 : Convert.ToInt32(paramlist[0]);
             tagRow[myTable.KeyIdColumn] = DEFAULT_KEY_ID;
             tagRow[myTable.CryptoGroupColumn] = 0;
 

@@ -39,16 +39,19 @@ namespace Liberty.ltyClasses.ltyTables
 
         //Now initialize row
         
+            // The Excel import gives no paramlist: these columns are then read from the sheet.
+            if (paramlist != null)
+            {
             newRow[myTable.OwnerIdColumn] = paramlist[0].ToString();
             // Expects owner id, keyset number, key id and key data in that order; a non-numeric
             // keyset number throws FormatException.
             newRow[myTable.KeysetNumColumn] = int.Parse(paramlist[1].ToString());
             newRow[myTable.KeyIdColumn] = paramlist[2];
+            newRow[myTable.KeyDataColumn] = paramlist[3];
+            }
 
             // Replaces the tag set above, so the stored tag is "Keyset" plus the padded number.
             newRow[myTable.TagColumn] = "Keyset" + name;
-
-            newRow[myTable.KeyDataColumn] = paramlist[3];
        
                      // Set the default values
             int att = 1;
