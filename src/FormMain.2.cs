@@ -66,6 +66,9 @@ namespace Liberty
             try
             {
                 this.UserLoadDatabaseFromFile(fileName, myAppDBManager, valErrorList);
+                // As the other opens do, a .lty file becomes the application file name.
+                if (System.IO.Path.GetExtension(fileName).ToLower() == ".lty")
+                    ltyGlobalConfig.gcAppState.SetAppFileName(fileName);
                 this.RefreshAllControls();
             }
             catch (Exception e_)
@@ -209,8 +212,9 @@ namespace Liberty
                             {
                                 if (!tabControlMain.TabPages.Contains(tabPage))
                                 {
+                                    // The tab control shows the page when it is selected; shown
+                                    // here, Mono's tab control would keep it over the selected one.
                                     tabControlMain.TabPages.Add(tabPage);
-                                    tabPage.Show();
                                     _form.Show();
                                 }
                             }

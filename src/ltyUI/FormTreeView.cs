@@ -124,7 +124,11 @@ namespace Liberty.ltyUI
                             // Repainting is suspended while the children are cleared and refilled,
                             // so the tree is not redrawn once per added node.
                             treeViewMain.BeginUpdate();
+                            // Clearing away the selected node selects another (Mono raises
+                            // AfterSelect for it): no selection of the user's to report.
+                            treeViewMain.AfterSelect -= new TreeViewEventHandler(treeViewMain_AfterSelect);
                             myParentNode.Nodes.Clear();
+                            treeViewMain.AfterSelect += new TreeViewEventHandler(treeViewMain_AfterSelect);
 
                             CreateAndDrawChildNodes(formType, myParentNode);
                             treeViewMain.EndUpdate();

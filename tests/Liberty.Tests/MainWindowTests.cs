@@ -114,6 +114,31 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void TheTreeNavigatesToTheSelectedChannelAndOnlyItsPageShows()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "ToolStripMenuItemAddZone");
+
+                // The tree form, not the Designer's placeholder tree, is what the pane shows.
+                var tree = Field<SplitContainer>(form, "splitContainer2").Panel1.Controls[0];
+                Assert.IsType<ltyUI.FormTreeView>(tree);
+                var treeView = (TreeView)typeof(ltyUI.FormTreeView).GetField("treeViewMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                treeView.SelectedNode = treeView.Nodes.Find(db.myRadioDataSetGlobal.TableChannel[0].Id.ToString(), true).Single();
+
+                var tabs = Field<TabControl>(form, "tabControlMain");
+                Assert.Equal(new[] { Field<TabPage>(form, "tabPageChannels") }, tabs.TabPages.Cast<TabPage>().Where(page => page.Visible));
+                Assert.Equal(0, db.GetBindingSourceViaType(ltyObjectManager.E_Object_t.E_Channel).Position);
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void RecentFileThatDoesNotExistIsReportedAndNothingOpens()
         {
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
