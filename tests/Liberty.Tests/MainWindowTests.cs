@@ -87,6 +87,11 @@ namespace Liberty.Tests
                 Assert.Equal(file, ltyGlobalConfig.gcAppState.GetAppFileName());
                 Assert.Equal(channels, db.GetRawObjectCount(ltyObjectManager.E_Object_t.E_Channel));
                 Assert.Equal(zones, db.GetRawObjectCount(ltyObjectManager.E_Object_t.E_Zone));
+
+                // From the command line, as the faded-in window opens its argument.
+                Click(form, "toolStripMenuItemFileClose");
+                typeof(FormMain).GetMethod("loadFromDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(form, new object[] { file });
+                Assert.Equal(file, ltyGlobalConfig.gcAppState.GetAppFileName());
             }
             finally
             {
