@@ -87,6 +87,11 @@ namespace Liberty.Tests
                 Assert.Equal(file, ltyGlobalConfig.gcAppState.GetAppFileName());
                 Assert.Equal(channels, db.GetRawObjectCount(ltyObjectManager.E_Object_t.E_Channel));
                 Assert.Equal(zones, db.GetRawObjectCount(ltyObjectManager.E_Object_t.E_Zone));
+
+                // From the command line, as the faded-in window opens its argument.
+                Click(form, "toolStripMenuItemFileClose");
+                typeof(FormMain).GetMethod("loadFromDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(form, new object[] { file });
+                Assert.Equal(file, ltyGlobalConfig.gcAppState.GetAppFileName());
             }
             finally
             {
@@ -114,6 +119,31 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void TheTreeNavigatesToTheSelectedChannelAndOnlyItsPageShows()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "ToolStripMenuItemAddZone");
+
+                // The tree form, not the Designer's placeholder tree, is what the pane shows.
+                var tree = Field<SplitContainer>(form, "splitContainer2").Panel1.Controls[0];
+                Assert.IsType<ltyUI.FormTreeView>(tree);
+                var treeView = (TreeView)typeof(ltyUI.FormTreeView).GetField("treeViewMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                treeView.SelectedNode = treeView.Nodes.Find(db.myRadioDataSetGlobal.TableChannel[0].Id.ToString(), true).Single();
+
+                var tabs = Field<TabControl>(form, "tabControlMain");
+                Assert.Equal(new[] { Field<TabPage>(form, "tabPageChannels") }, tabs.TabPages.Cast<TabPage>().Where(page => page.Visible));
+                Assert.Equal(0, db.GetBindingSourceViaType(ltyObjectManager.E_Object_t.E_Channel).Position);
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void RecentFileThatDoesNotExistIsReportedAndNothingOpens()
         {
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
@@ -128,6 +158,38 @@ namespace Liberty.Tests
                 Assert.False(form.IsDisposed);
             }
             finally { Shut(form); }
+        }
+
+        [Fact]
+        public void AnExportedWorkbookWithKeysAndContactsOpensWhenDroppedOnTheWindow()
+        {
+            string workbook = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddEncryptionKey");
+                // A keyset of the key and a contact on the network, as their page forms add them.
+                db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Keyset, db.myRadioDataSetGlobal.TableEncryptionKey[0].Id, 1, 1, "0123456789ABCDEF0123456789ABCDEF");
+                db.AddDefaultObject(ltyObjectManager.E_Object_t.E_ContactNetworkList, db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Contact), db.myRadioDataSetGlobal.TableNetwork[0].Id);
+                // File > Export, as its handler writes the workbook.
+                db.SaveToFile(workbook, ltyConfigFileValidater.CONFIG_FILE_FORMAT.E_ExcelXls);
+                db.SetDataNotModified();
+
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { workbook }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
+                var messages = AnswerMessageBoxes(() => typeof(FormMain).GetMethod("FormMain_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, drop }));
+
+                Assert.Empty(messages);
+                Assert.True(ltyGlobalConfig.gcAppState.IsOpen());
+                foreach (var type in new[] { ltyObjectManager.E_Object_t.E_EncryptionKey, ltyObjectManager.E_Object_t.E_Keyset, ltyObjectManager.E_Object_t.E_ContactNetworkList })
+                    Assert.Equal(1, db.GetRawObjectCount(type));
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(workbook);
+            }
         }
     }
 }
