@@ -12,5 +12,5 @@ if [ -n "$need" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 export MONO_IOMAP=all
-export MONO_REGISTRY_PATH="$ROOT/.registry"
+export MONO_REGISTRY_PATH="$ROOT/${REGISTRY_FOLDER:-.registry}"
 export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1

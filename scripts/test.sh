@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds src and the tests, then runs every test under Mono inside Xvfb.
-source "$(dirname "${BASH_SOURCE[0]}")/env.sh"
+REGISTRY_FOLDER=.registry-test source "$(dirname "${BASH_SOURCE[0]}")/env.sh"
 cd "$ROOT"
 dotnet build tests/Liberty.Tests/Liberty.Tests.csproj -c Debug -nologo -v q
 OUT=tests/Liberty.Tests/bin/Debug/net48
