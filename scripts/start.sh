@@ -13,11 +13,13 @@ if [ ! -e "$APP" ]; then
     echo "The main window is not in the build yet: Liberty.exe cannot start."
     exit 1
 fi
-# RadioIP lives under the program's own Options key (see ltyConfigItem.cs); Mono keeps it as a folder.
+# RadioIP and FeatureDatabaseLocation live under the program's own Options key (see ltyConfigItem.cs);
+# Mono keeps it as a folder. The radio serves the feature database (one record, for its serial number).
 KEY=$(grep -oP 'CreateSubKey\(@"\K[^"]+' src/ltyClasses/ltyConfigItem.cs | head -1 | tr '\\' '/' | tr 'A-Z' 'a-z')
 mkdir -p "$MONO_REGISTRY_PATH/LocalMachine/$KEY"
-printf '<values>\n<value name="RadioIP"\ntype="string">127.0.0.1</value>\n</values>\n' > "$MONO_REGISTRY_PATH/LocalMachine/$KEY/values.xml"
-mono "$RADIO" --rsn LR000001 --version REV=06.30.05.0001 --caps SQLITE,CONFIGPW &
+printf '<values>\n<value name="RadioIP"\ntype="string">127.0.0.1</value>\n<value name="FeatureDatabaseLocation"\ntype="string">ftp://127.0.0.1/features.fdb</value>\n</values>\n' > "$MONO_REGISTRY_PATH/LocalMachine/$KEY/values.xml"
+mono "$RADIO" --rsn LR000001 --version REV=06.30.05.0001 --caps SQLITE,CONFIGPW \
+    --features TRUNK,OTAR,AES --feature-db stubs/Radio/features.fdb &
 RADIO_PID=$!
 trap 'kill $RADIO_PID 2>/dev/null' EXIT
 if [ -n "$DISPLAY" ]; then

@@ -138,11 +138,7 @@ namespace Radio
                     Files.Remove(DOWNLOAD_FILE);
                     return "OK " + FtpPort + " " + DOWNLOAD_FILE;
                 case "UPLOAD":
-                    if (Configuration == null)
-                    {
-                        return "ERR No configuration in the radio";
-                    }
-                    Files[UPLOAD_FILE] = Configuration;
+                    Files[UPLOAD_FILE] = Configuration ?? new byte[0];  // none downloaded yet: an empty file
                     return "OK " + FtpPort + " " + UPLOAD_FILE;
                 case "DONE":
                     string file = arguments.FirstOrDefault();

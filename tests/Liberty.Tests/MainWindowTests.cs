@@ -15,10 +15,10 @@ namespace Liberty.Tests
     /// </summary>
     public class MainWindowTests
     {
-        static T Field<T>(FormMain form, string name) =>
+        internal static T Field<T>(FormMain form, string name) =>
             (T)typeof(FormMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        static FormMain StartMainWindow()
+        internal static FormMain StartMainWindow()
         {
             var form = new FormMain();
             // Once faded in, the window opens its command-line argument: here the test runner's.
@@ -31,7 +31,7 @@ namespace Liberty.Tests
         /// Disposes the window and the page forms whose tabs are hidden (they are outside its
         /// controls); left to the finalizer, Mono's tool strips fail once the display is gone.
         /// </summary>
-        static void Shut(FormMain form)
+        internal static void Shut(FormMain form)
         {
             foreach (ltyForm page in Field<ltyFormManager>(form, "myFormManager").myFormList)
             {
@@ -41,12 +41,12 @@ namespace Liberty.Tests
             form.Dispose();
         }
 
-        static void Click(FormMain form, string menuItem) => Field<ToolStripItem>(form, menuItem).PerformClick();
+        internal static void Click(FormMain form, string menuItem) => Field<ToolStripItem>(form, menuItem).PerformClick();
 
         /// <summary>
         /// Runs the action while closing every message box it shows; returns what they said.
         /// </summary>
-        static List<string> AnswerMessageBoxes(Action action)
+        internal static List<string> AnswerMessageBoxes(Action action)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };
