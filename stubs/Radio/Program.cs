@@ -3,8 +3,8 @@
 // It keeps the serial number, version table and capabilities given on its command line and the
 // configuration last downloaded to it (an empty file until the first), and answers from them.
 // It also keeps the features its hardware has (--features) and those enabled in it, takes a
-// firmware package, and serves a
-// feature database file over its FTP (--feature-db, fetched as ftp://127.0.0.1:PORT/NAME).
+// firmware package, and serves a feature database file over its FTP (--feature-db, fetched as
+// ftp://127.0.0.1:PORT/NAME).
 //
 //   mono Radio.exe [--port 50400] [--ftp-port 21] [--rsn SERIAL] [--version NAME=x.y.z ...]
 //                  [--caps SQLITE,ENCRYPTED,CONFIGPW,HIDELOCK] [--features TRUNK,AES,...]
