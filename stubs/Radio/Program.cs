@@ -1,9 +1,10 @@
 // Stands in for the radio (a device) on 127.0.0.1: its EFT command server (one-line text commands
 // over UDP, as Liberty's ltyEFTPacket sends them) and its FTP server for configuration files.
 // It keeps the serial number, version table and capabilities given on its command line and the
-// configuration last downloaded to it, and answers from them. It also keeps the features its
-// hardware has (--features) and those enabled in it, takes a firmware package, and serves a
-// feature database file over its FTP (--feature-db, fetched as ftp://127.0.0.1:PORT/NAME).
+// configuration last downloaded to it (an empty file until the first), and answers from them.
+// It also keeps the features its hardware has (--features) and those enabled in it, takes a
+// firmware package, and serves a feature database file over its FTP (--feature-db, fetched as
+// ftp://127.0.0.1:PORT/NAME).
 //
 //   mono Radio.exe [--port 50400] [--ftp-port 21] [--rsn SERIAL] [--version NAME=x.y.z ...]
 //                  [--caps SQLITE,ENCRYPTED,CONFIGPW,HIDELOCK] [--features TRUNK,AES,...]
@@ -138,11 +139,7 @@ namespace Radio
                     Files.Remove(DOWNLOAD_FILE);
                     return "OK " + FtpPort + " " + DOWNLOAD_FILE;
                 case "UPLOAD":
-                    if (Configuration == null)
-                    {
-                        return "ERR No configuration in the radio";
-                    }
-                    Files[UPLOAD_FILE] = Configuration;
+                    Files[UPLOAD_FILE] = Configuration ?? new byte[0];  // none downloaded yet: an empty file
                     return "OK " + FtpPort + " " + UPLOAD_FILE;
                 case "DONE":
                     string file = arguments.FirstOrDefault();
