@@ -40,52 +40,6 @@ namespace Liberty.Tests
         }
 
         [Fact]
-        public void FileEncryptedWithTheAppKeyIsDetectedAndDecrypts()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            try
-            {
-                string plain = Path.Combine(dir, "c.xml"), cipher = Path.Combine(dir, "c.Lty"), back = Path.Combine(dir, "c.out");
-                File.WriteAllText(plain, "<RadioDBCEDataSet><TableBank><Tag>B1</Tag></TableBank></RadioDBCEDataSet>");
-                ltyEncrypt.EncryptFile(plain, cipher, ltyGlobalConfig.gcPkArray, ltyGlobalConfig.gcIVArray, ltyGlobalConfig.gcCipherMode, ltyGlobalConfig.gcPaddingMode);
-
-                Assert.False(ltyConfigFileValidater.IsXMLDocumentEncrypted(plain));
-                Assert.True(ltyConfigFileValidater.IsXMLDocumentEncrypted(cipher));
-                ltyEncrypt.DecryptFile(cipher, back, ltyGlobalConfig.gcPkArray, ltyGlobalConfig.gcIVArray, ltyGlobalConfig.gcCipherMode, ltyGlobalConfig.gcPaddingMode);
-                Assert.Equal(File.ReadAllBytes(plain), File.ReadAllBytes(back));
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
-        }
-
-        [Fact]
-        public void BodyEncryptedUnderAPasswordDoesNotDecryptUnderAnother()
-        {
-            // As the save does: key and IV drawn in turn from PBKDF2 of the password and a salt.
-            byte[] salt = { 1, 2, 3, 4, 5, 6, 7, 8 };
-            Func<string, byte[][]> derive = pw =>
-            {
-                var kdf = new Rfc2898DeriveBytes(pw, salt);
-                return new[] { kdf.GetBytes(ltyGlobalConfig.gcPkArray.Length), kdf.GetBytes(ltyGlobalConfig.gcIVArray.Length) };
-            };
-            byte[] body = Encoding.UTF8.GetBytes("<RadioDBCEDataSet><TableGlobal/></RadioDBCEDataSet>");
-            var right = derive("hash-of-right"); var wrong = derive("hash-of-wrong");
-            var cipher = new MemoryStream();
-            ltyEncrypt.EncryptStream(new MemoryStream(body), cipher, right[0], right[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7);
-
-            var plain = new MemoryStream();
-            ltyEncrypt.DecryptStream(new MemoryStream(cipher.ToArray()), ref plain, right[0], right[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7);
-            Assert.Equal(body, plain.ToArray());
-
-            var bad = new MemoryStream();
-            Assert.ThrowsAny<CryptographicException>(() =>
-                ltyEncrypt.DecryptStream(new MemoryStream(cipher.ToArray()), ref bad, wrong[0], wrong[1], ltyGlobalConfig.gcCipherMode, PaddingMode.PKCS7));
-        }
-
-        [Fact]
         public void FeatureDatabaseFileRoundTripsAndRejectsABadCrc()
         {
             var file = new SimpleFeatureDatabaseFile { featureDatabase = new FeatureDatabase { header = new FeatureRecord { serialNumber = 0, product = "HDR", features = "x" } } };

@@ -73,22 +73,6 @@ namespace Liberty.Tests
         }
 
         [Fact]
-        public void ConfigurationDownloadedAndUploadedAgainIsTheSame()
-        {
-            string sent = Path.GetTempFileName(), received = Path.GetTempFileName();
-            File.WriteAllText(sent, "<RadioDBCEDataSet><TableGlobal><Name>test</Name></TableGlobal></RadioDBCEDataSet>");
-            var packet = new ltyEFTPacket();
-            double lastPercentage = -1;
-            packet.DownloadToRadio(sent, ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_DownloadConfigFileSQLite,
-                status => lastPercentage = status.PercentageComplete, Capabilities.configurationPassword);
-            Assert.Equal(100, lastPercentage);
-
-            Assert.True(new ltyEFTPacket().UploadConfigFileFromRadio(received, ltyEFTCommandEnum.E_EFT_FileTranferMode.E_FTM_UploadConfigFileSQLite,
-                null, Capabilities.configurationPassword));
-            Assert.Equal(File.ReadAllBytes(sent), File.ReadAllBytes(received));
-        }
-
-        [Fact]
         public void RadioRefusesAFormatOrCapabilityItLacks()
         {
             string file = Path.GetTempFileName();

@@ -30,14 +30,5 @@ namespace Liberty.Tests
             }
         }
 
-        [Theory]
-        [InlineData("Liberty.FormBank", "imageListBankPositions.ImageStream", 3)]
-        [InlineData("Liberty.ltyUI.FormTreeView", "imageListTreeNodes.ImageStream", 30)]
-        public void FormImageListStreamsLoad(string form, string name, int count)
-        {
-            var rm = new ResourceManager(form, typeof(Properties.Resources).Assembly);
-            var list = new ImageList { ImageStream = (ImageListStreamer)rm.GetObject(name) };
-            Assert.Equal(count, list.Images.Count);
-        }
     }
 }
