@@ -144,6 +144,21 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void AfterFileNewTheTreeCountsTheNewNetwork()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                Click(form, "toolStripMenuItemFileNew");
+
+                var tree = Field<SplitContainer>(form, "splitContainer2").Panel1.Controls[0];
+                var treeView = (TreeView)typeof(ltyUI.FormTreeView).GetField("treeViewMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                Assert.Equal("Network (1)", treeView.Nodes[0].Nodes["NodeNetwork"].Text);
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void RecentFileThatDoesNotExistIsReportedAndNothingOpens()
         {
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
