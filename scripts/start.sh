@@ -2,6 +2,7 @@
 # Builds if needed, starts the stand-in radio on 127.0.0.1, points RadioIP at it, then starts the
 # program under Mono (on $DISPLAY, else inside Xvfb). Arguments go to the program (a file to open).
 source "$(dirname "${BASH_SOURCE[0]}")/env.sh"
+HERE="$PWD"
 cd "$ROOT"
 APP=src/bin/Debug/net48/Liberty.exe
 RADIO=stubs/Radio/bin/Debug/net48/Radio.exe
@@ -22,8 +23,9 @@ mono "$RADIO" --rsn LR000001 --version REV=06.30.05.0001 --caps SQLITE,CONFIGPW 
     --features TRUNK,OTAR,AES --feature-db stubs/Radio/features.fdb &
 RADIO_PID=$!
 trap 'kill $RADIO_PID 2>/dev/null' EXIT
+cd "$HERE"    # a file named on the command line is taken from where the script was called
 if [ -n "$DISPLAY" ]; then
-    mono "$APP" "$@"
+    mono "$ROOT/$APP" "$@"
 else
-    xvfb-run -a mono "$APP" "$@"
+    xvfb-run -a mono "$ROOT/$APP" "$@"
 fi
