@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
-using System.Threading;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyFDOF;
 using Liberty.ltyEFT;
@@ -18,34 +14,26 @@ namespace Liberty.Tests
     /// <summary>Factory-enabled features (ltyFDOF) against the stand-in radio (stubs/Radio), started here on 127.0.0.1.</summary>
     public class RadioFeatureTests : IClassFixture<RadioFeatureTests.StandInRadio>
     {
-        public class StandInRadio : IDisposable
+        public class StandInRadio : TestRadio
         {
-            public readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            public readonly int Port = FreePort(SocketType.Dgram, ProtocolType.Udp);
-            public readonly int FtpPort = FreePort(SocketType.Stream, ProtocolType.Tcp);
-            private readonly Process radio;
+            public readonly string Folder;
 
-            public StandInRadio()
+            public StandInRadio() : base(Serve(out string folder))
             {
-                ltyConfigItem.RadioIP = "127.0.0.1";
-                Assert.Equal("127.0.0.1", ltyConfigItem.RadioIP); // never send anywhere else
-                string served = Path.Combine(Folder, "features.fdb");
-                WriteDatabase(served, new DateTime(2014, 1, 14, 14, 33, 0), new FeatureRecord { serialNumber = 123456, product = "LR1", features = "5" });
-                radio = Process.Start(new ProcessStartInfo("mono",
-                    string.Format("\"{0}\" --port {1} --ftp-port {2} --rsn LR123456 --features TRUNK,OTAR,AES --feature-db \"{3}\"",
-                        typeof(Radio.Program).Assembly.Location, Port, FtpPort, served))
-                { UseShellExecute = false, RedirectStandardOutput = true });
-                var ready = new ManualResetEventSlim();
-                radio.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("Radio ready")) ready.Set(); };
-                radio.BeginOutputReadLine();
-                Assert.True(ready.Wait(20000), "the stand-in radio did not start");
+                Folder = folder;
             }
 
-            public void Dispose()
+            private static string Serve(out string folder)
             {
-                radio.Kill();
-                radio.WaitForExit();
-                radio.Dispose();
+                folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+                string served = Path.Combine(folder, "features.fdb");
+                WriteDatabase(served, new DateTime(2014, 1, 14, 14, 33, 0), new FeatureRecord { serialNumber = 123456, product = "LR1", features = "5" });
+                return string.Format("--features TRUNK,OTAR,AES --feature-db \"{0}\"", served);
+            }
+
+            public override void Dispose()
+            {
+                base.Dispose();
                 Directory.Delete(Folder, true);
             }
         }
@@ -57,15 +45,6 @@ namespace Liberty.Tests
             this.radio = radio;
             ltyEFTPacket.CommandPort = radio.Port;
             ltyFDOF.LocalDatabasePath = Path.Combine(radio.Folder, Guid.NewGuid() + ".fdb");
-        }
-
-        private static int FreePort(SocketType type, ProtocolType protocol)
-        {
-            using (var socket = new Socket(AddressFamily.InterNetwork, type, protocol))
-            {
-                socket.Bind(new IPEndPoint(IPAddress.Loopback, 0));
-                return ((IPEndPoint)socket.LocalEndPoint).Port;
-            }
         }
 
         /// <summary>A feature database file as it is distributed: encrypted with the (placeholder) feature-database key.</summary>

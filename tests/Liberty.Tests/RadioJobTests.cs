@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
@@ -37,46 +34,12 @@ namespace Liberty.Tests
             WebRequest.RegisterPrefix("ftp://127.0.0.1/", new ToTestRadio());
         }
 
-        class TestRadio : IDisposable
+        /// <summary>A stand-in radio of the given version, with the readiness check's login sent to it.</summary>
+        static TestRadio StartRadio(string version)
         {
-            public readonly List<string> Commands = new List<string>();
-            readonly Process radio;
-
-            public TestRadio(string version)
-            {
-                ltyConfigItem.RadioIP = "127.0.0.1";
-                Assert.Equal("127.0.0.1", ltyConfigItem.RadioIP); // never send anywhere else
-                ltyEFTPacket.CommandPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
-                ftpPort = FreePort(SocketType.Stream, ProtocolType.Tcp);
-                radio = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" --port {1} --ftp-port {2} --rsn LR123456 --version REV={3} --caps SQLITE,CONFIGPW",
-                    typeof(Radio.Program).Assembly.Location, ltyEFTPacket.CommandPort, ftpPort, version))
-                { UseShellExecute = false, RedirectStandardOutput = true });
-                var ready = new ManualResetEventSlim();
-                radio.OutputDataReceived += (s, e) =>
-                {
-                    if (e.Data == null) return;
-                    if (e.Data.StartsWith("Radio ready")) ready.Set();
-                    lock (Commands) Commands.Add(e.Data);
-                };
-                radio.BeginOutputReadLine();
-                Assert.True(ready.Wait(20000), "the stand-in radio did not start");
-            }
-
-            public void Dispose()
-            {
-                radio.Kill();
-                radio.WaitForExit();
-                radio.Dispose();
-            }
-        }
-
-        static int FreePort(SocketType type, ProtocolType protocol)
-        {
-            using (var socket = new Socket(AddressFamily.InterNetwork, type, protocol))
-            {
-                socket.Bind(new IPEndPoint(IPAddress.Loopback, 0));
-                return ((IPEndPoint)socket.LocalEndPoint).Port;
-            }
+            var radio = new TestRadio("--version REV=" + version + " --caps SQLITE,CONFIGPW");
+            ftpPort = radio.FtpPort;
+            return radio;
         }
 
         /// <summary>Runs a radio job, answering its message boxes and continuing past the unit-ID screen.</summary>
@@ -96,7 +59,7 @@ namespace Liberty.Tests
         [Fact]
         public void ConfigurationDownloadedAndUploadedAgainIsTheSame()
         {
-            using (new TestRadio("06.30.05.0007"))
+            using (StartRadio("06.30.05.0007"))
             {
                 var form = StartMainWindow();
                 try
@@ -119,7 +82,7 @@ namespace Liberty.Tests
         [InlineData("06.30.05.0007", true, "BEE00")]                    // a trunking WACN, and no licence
         public void DownloadIsRefusedBeforeAnythingIsSent(string radioVersion, bool trunking, string refusal)
         {
-            using (var radio = new TestRadio(radioVersion))
+            using (var radio = StartRadio(radioVersion))
             {
                 var form = StartMainWindow();
                 try
@@ -134,7 +97,7 @@ namespace Liberty.Tests
                         network.SetTrunkingSystemId(0x123);
                     }
                     Assert.Contains(refusal, Assert.Single(RunJob(form, "toolStripMenuItemDownload")));
-                    Assert.DoesNotContain(radio.Commands, c => c.StartsWith("EFT PCP DOWNLOAD") || c.StartsWith("EFT PCP UPLOAD"));
+                    Assert.DoesNotContain(radio.Output, c => c.StartsWith("EFT PCP DOWNLOAD") || c.StartsWith("EFT PCP UPLOAD"));
                 }
                 finally { Shut(form); }
             }

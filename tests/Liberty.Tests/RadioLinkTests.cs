@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Liberty.ltyClasses;
 using Liberty.ltyEFT;
 using Liberty.ssClasses;
@@ -16,32 +13,9 @@ namespace Liberty.Tests
     /// <summary>The EFT client against the stand-in radio (stubs/Radio), started here on 127.0.0.1.</summary>
     public class RadioLinkTests : IClassFixture<RadioLinkTests.StandInRadio>
     {
-        public class StandInRadio : IDisposable
+        public class StandInRadio : TestRadio
         {
-            public readonly int Port = FreePort(SocketType.Dgram, ProtocolType.Udp);
-            private readonly Process radio;
-
-            public StandInRadio()
-            {
-                ltyConfigItem.RadioIP = "127.0.0.1";
-                Assert.Equal("127.0.0.1", ltyConfigItem.RadioIP); // never send anywhere else
-                int ftpPort = FreePort(SocketType.Stream, ProtocolType.Tcp);
-                radio = Process.Start(new ProcessStartInfo("mono",
-                    string.Format("\"{0}\" --port {1} --ftp-port {2} --rsn LR123456 --version REV=06.30.05.0007 --version DSP=01.02.03 --caps SQLITE,CONFIGPW",
-                        typeof(Radio.Program).Assembly.Location, Port, ftpPort))
-                { UseShellExecute = false, RedirectStandardOutput = true });
-                var ready = new ManualResetEventSlim();
-                radio.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("Radio ready")) ready.Set(); };
-                radio.BeginOutputReadLine();
-                Assert.True(ready.Wait(20000), "the stand-in radio did not start");
-            }
-
-            public void Dispose()
-            {
-                radio.Kill();
-                radio.WaitForExit();
-                radio.Dispose();
-            }
+            public StandInRadio() : base("--version REV=06.30.05.0007 --version DSP=01.02.03 --caps SQLITE,CONFIGPW") { }
         }
 
         private readonly StandInRadio radio;
@@ -50,15 +24,6 @@ namespace Liberty.Tests
         {
             this.radio = radio;
             ltyEFTPacket.CommandPort = radio.Port;
-        }
-
-        private static int FreePort(SocketType type, ProtocolType protocol)
-        {
-            using (var socket = new Socket(AddressFamily.InterNetwork, type, protocol))
-            {
-                socket.Bind(new IPEndPoint(IPAddress.Loopback, 0));
-                return ((IPEndPoint)socket.LocalEndPoint).Port;
-            }
         }
 
         [Fact]
@@ -89,7 +54,7 @@ namespace Liberty.Tests
         [Fact]
         public void NoRadioListeningGivesTheEftTimeOut()
         {
-            ltyEFTPacket.CommandPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
+            ltyEFTPacket.CommandPort = TestRadio.FreePort(SocketType.Dgram, ProtocolType.Udp);
             string rsn;
             Assert.Throws<EFTTimeOutException>(() => new ltyEFTPacket().EFT_GetRSN(ltyEFTCommandEnum.E_EFT_Originator.E_PcP, out rsn));
         }
