@@ -7,7 +7,7 @@ namespace Liberty.ltyUI
     /// <summary>
     /// The Picklists page: one tab for the squelch tone picklist and one for the contacts.
     /// </summary>
-    public class FormPicklists : ltyForm
+    public class FormPicklists : FormTabbedPage
     {
         private ltyLogger myLtyLogger;
         private TabControl tabControlPicklists;
@@ -34,35 +34,6 @@ namespace Liberty.ltyUI
             myFormManager = new ltyFormManager(this);
             myFormManager.Add(tabPageTones, new FormGridPage(parentForm, myDB, objLogger, ltyObjectManager.E_Object_t.E_TonePicklist), "Tone Picklist", Color.Azure, E_DisplayModes.E_NormalMode);
             myFormManager.Add(tabPageContacts, new FormContactList(myDB, objLogger, ltyObjectManager.E_Object_t.E_Contact), "Contacts", Color.Azure, E_DisplayModes.E_NormalMode);
-        }
-
-        public override void RefreshAllControls()
-        {
-            foreach (ltyForm form in myFormManager.myFormList)
-                form.RefreshAllControls();
-        }
-
-        public override bool IsValid()
-        {
-            bool valid = true;
-            foreach (ltyForm form in myFormManager.myFormList)
-                valid &= form.IsValid();
-            return valid;
-        }
-
-        public override string GetAllErrors()
-        {
-            string errors = string.Empty;
-            foreach (ltyForm form in myFormManager.myFormList)
-                errors += form.GetListOfErrors();
-            return errors;
-        }
-
-        public override void SetDebugMode(bool debugMode)
-        {
-            base.SetDebugMode(debugMode);
-            foreach (ltyForm form in myFormManager.myFormList)
-                form.SetDebugMode(debugMode);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Liberty.ltyUI
     /// The Secure Settings page: one tab for the encryption keys (with their keysets) and one for
     /// the OTAR profiles.
     /// </summary>
-    public class FormSecureSettings : ltyForm
+    public class FormSecureSettings : FormTabbedPage
     {
         /// <summary>
         /// The key form of the page, asked for the SLN of a key added from the main toolbar.
@@ -56,35 +56,6 @@ namespace Liberty.ltyUI
                 if (tabPage.Tag is ltyForm && ((ltyForm)tabPage.Tag).ObjType == objType)
                     tabControlSecureSettings.SelectedTab = tabPage;
             }
-        }
-
-        public override void RefreshAllControls()
-        {
-            foreach (ltyForm form in myFormManager.myFormList)
-                form.RefreshAllControls();
-        }
-
-        public override bool IsValid()
-        {
-            bool valid = true;
-            foreach (ltyForm form in myFormManager.myFormList)
-                valid &= form.IsValid();
-            return valid;
-        }
-
-        public override string GetAllErrors()
-        {
-            string errors = string.Empty;
-            foreach (ltyForm form in myFormManager.myFormList)
-                errors += form.GetListOfErrors();
-            return errors;
-        }
-
-        public override void SetDebugMode(bool debugMode)
-        {
-            base.SetDebugMode(debugMode);
-            foreach (ltyForm form in myFormManager.myFormList)
-                form.SetDebugMode(debugMode);
         }
     }
 }
