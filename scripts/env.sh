@@ -7,6 +7,7 @@ command -v mono >/dev/null 2>&1 || need="$need mono-devel"
 [ -e /usr/lib/mono/4.5/System.Management.dll ] || need="$need libmono-system-management4.0-cil"
 command -v xvfb-run >/dev/null 2>&1 || need="$need xvfb"
 command -v xauth >/dev/null 2>&1 || need="$need xauth"
+command -v xmessage >/dev/null 2>&1 || need="$need x11-utils"
 if [ -n "$need" ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null

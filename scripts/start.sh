@@ -23,6 +23,7 @@ mono "$RADIO" --rsn LR000001 --version REV=06.30.05.0001 --caps SQLITE,CONFIGPW 
     --features TRUNK,OTAR,AES --feature-db stubs/Radio/features.fdb &
 RADIO_PID=$!
 trap 'kill $RADIO_PID 2>/dev/null' EXIT
+export PATH="$ROOT/stubs/Explorer:$PATH"    # File > Show File in Windows Explorer runs explorer.exe
 cd "$HERE"    # a file named on the command line is taken from where the script was called
 if [ -n "$DISPLAY" ]; then
     mono "$ROOT/$APP" "$@"
