@@ -153,6 +153,24 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void OpenWarnsOfAWidebandChannelWhoseTxFrequencyIsNotWidebandAllowed()
+        {
+            var rows = new List<RadioDBCEDataSet.TableChannelRow>();
+            foreach (double tx in new[] { 160000000D, 136000000D })
+            {
+                var row = (RadioDBCEDataSet.TableChannelRow)db.GetChannelViaKey(db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Channel)).DataRow;
+                row.ChannelType = ltyChannel.E_Channel_t.awb.toDisplayString();
+                row.TxFreq = tx;
+                rows.Add(row);
+            }
+            string file = Path.Combine(dir, "wideband.xml");
+            db.SaveToFile(file, ltyConfigFileValidater.CONFIG_FILE_FORMAT.E_PlainTextXML);
+
+            var warning = Assert.Single(LoadXml(File.OpenRead(file)).configurationWarnings);
+            Assert.Equal(rows[0].Tag, warning.tag);
+        }
+
+        [Fact]
         public void ClearXmlSaveLoadsBackWithTheSameContentAndWritesHashAndCrc()
         {
             Populate();

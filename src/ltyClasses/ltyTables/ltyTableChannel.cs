@@ -87,6 +87,13 @@ namespace Liberty.ltyClasses.ltyTables
                     isValid = false;
                 }
 
+                // The radio converts a wideband channel that transmits where wideband is not allowed.
+                if (!row.bReceiveOnly && String.Equals(row[myTable.ChannelTypeColumn] as string, ltyChannel.E_Channel_t.awb.toDisplayString(), StringComparison.OrdinalIgnoreCase)
+                    && !dbManager.wideToNarrow.isWidebandAllowed((uint)row.TxFreq))
+                {
+                    myErrorList.Add(new ltyError(ltyError.ERROR_TYPE.E_ERR_Warning, row.Id, "Wideband is not allowed on the Tx frequency: the radio will convert this channel to Narrowband") { columnName = myTable.ChannelTypeColumn.ColumnName });
+                }
+
                 if ((validationMode & E_ValidationMode_t.performDetailedDatabaseValidation) == E_ValidationMode_t.performDetailedDatabaseValidation)
                 {
                     if (channel.Validate() == false)
