@@ -1194,6 +1194,13 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
       existingDBManager.myRadioDataSetGlobal.Load(dataReader, LoadOption.PreserveChanges, tables);
 
       existingDBManager.PostProcessTables();
+
+      // The warnings found while validating the import now belong to the replaced database.
+      foreach (var warning in dbManager.configurationWarnings)
+      {
+        warning.getTagFromPrimaryKey = existingDBManager.GetObjectTagFromId;
+        existingDBManager.configurationWarnings.Add(warning);
+      }
     }
 
     /// <summary>
