@@ -1394,6 +1394,7 @@ namespace Liberty.ltyUI
 
         protected override void OnShown(EventArgs e)
         {
+            SetDebugMode(ltyGlobalConfig.gcDebugModeEnabled);
             base.OnShown(e);
             hasChanges = false;
             updateSaveButton();
