@@ -79,6 +79,23 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void ManageSystemKeysInNormalModeHasNoDebugTab()
+        {
+            var db = NewConfiguration();
+            bool debugTab = true;
+            using (var form = NewSystemKeyForm(db))
+            {
+                form.Shown += delegate
+                {
+                    debugTab = ((TabControl)form.Controls.Find("tabControlSystemKeys", true)[0]).TabPages.ContainsKey("tabPageDebug");
+                    form.Close();
+                };
+                form.ShowDialog();
+            }
+            Assert.False(debugTab);
+        }
+
+        [Fact]
         public void ManageUnitIdsOpensOnTheConfigurationsNetworks()
         {
             var db = NewConfiguration();
