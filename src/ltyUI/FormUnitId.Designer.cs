@@ -88,7 +88,6 @@ namespace Liberty.ltyUI
             // 
             // buttonUnitIdScreenContinueDownload
             // 
-            this.buttonUnitIdScreenContinueDownload.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonUnitIdScreenContinueDownload.Image = ((System.Drawing.Image)(resources.GetObject("buttonUnitIdScreenContinueDownload.Image")));
             this.buttonUnitIdScreenContinueDownload.ImageAlign = System.Drawing.ContentAlignment.TopRight;
             this.buttonUnitIdScreenContinueDownload.Location = new System.Drawing.Point(326, 500);
@@ -399,7 +398,6 @@ namespace Liberty.ltyUI
             // buttonUnitIdScreenSave
             // 
             this.buttonUnitIdScreenSave.CausesValidation = false;
-            this.buttonUnitIdScreenSave.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonUnitIdScreenSave.Location = new System.Drawing.Point(517, 500);
             this.buttonUnitIdScreenSave.Name = "buttonUnitIdScreenSave";
             this.buttonUnitIdScreenSave.Size = new System.Drawing.Size(113, 40);

@@ -443,12 +443,12 @@ namespace Liberty.ltyUI
 
         private void dataGridViewNetwork_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            DataGridViewCell cell = dataGridViewNetwork.CurrentCell;
+            DataGridViewCell cell = dataGridViewNetwork[e.ColumnIndex, e.RowIndex];
 
 
-            // Only the MDC column is checked here, and only when the current cell has been edited.
+            // Only the MDC column is checked here, and only when the value differs from the cell's.
             // Setting e.Cancel keeps focus in the cell until the value passes.
-            if ((cell.ColumnIndex == DataGridViewColumnMDCUnitId.Index) && (dataGridViewNetwork.IsCurrentCellDirty))
+            if ((cell.ColumnIndex == DataGridViewColumnMDCUnitId.Index) && !e.FormattedValue.Equals(cell.FormattedValue))
             {
                 string errorMessage = "";
                 if (!ValidateMDCUnitId(e.FormattedValue.ToString(), ref errorMessage))
@@ -537,9 +537,8 @@ namespace Liberty.ltyUI
             try
             {
                 // Clearing the current cell commits any pending edit and runs CellValidating. If
-                // that validation cancels, the grid throws and nothing is saved. FormClosing then
-                // meets the same throw and cancels the close, so the dialog stays open on the bad
-                // cell.
+                // that validation cancels, the grid throws, nothing is saved and the dialog stays
+                // open on the bad cell.
                 dataGridViewNetwork.CurrentCell = null;
             }
             catch (Exception)
@@ -559,11 +558,12 @@ namespace Liberty.ltyUI
             }
 
             myDBManager.UpdateDatasetModifiedStatus();
-            // Set before the form closes, because this button's DialogResult also triggers
-            // FormClosing, which must not prompt or reset DownloadApproved again.
+            // Set before the form closes, because the DialogResult below triggers FormClosing,
+            // which must not prompt or reset DownloadApproved again.
             m_AlreadyOkedAndSaved = true;
             // Approval is granted only when the dialog was opened with a radio database.
             m_DownloadApproved = configDownloadMode;
+            DialogResult = DialogResult.OK;
         }
 
         private void FormUnitId_FormClosing(object sender, FormClosingEventArgs e)

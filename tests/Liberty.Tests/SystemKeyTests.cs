@@ -113,6 +113,32 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void ManageUnitIdsRefusesFFFFTypedInTheMdcCell()
+        {
+            var db = NewConfiguration();
+            var network = db.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All)[0];
+            network.SetMDCCapable(true);
+            bool committed = true;
+            List<string> messages;
+            using (var form = new FormUnitId(db, db.myPolicyManager, new ltyLogger(null), ltyObjectManager.E_Object_t.E_Network))
+            {
+                form.Shown += delegate
+                {
+                    var grid = (DataGridView)form.Controls.Find("dataGridViewNetwork", true)[0];
+                    grid.CurrentCell = grid.Rows[0].Cells["DataGridViewColumnMDCUnitId"];
+                    grid.EditingControl.Text = "FFFF";
+                    committed = grid.EndEdit();
+                    grid.CancelEdit();
+                    form.Close();
+                };
+                messages = MainWindowTests.AnswerMessageBoxes(() => form.ShowDialog());
+            }
+            Assert.False(committed);
+            Assert.Equal("Invalid Value !: MDC UnitID must be between 0001 and DEEE No F's allowed.", Assert.Single(messages));
+            Assert.Equal(1, network.mdcUnitId);
+        }
+
+        [Fact]
         public void WithoutAKeyTrunkingDownloadIsRefusedConventionalAllowedNoSuperLicence()
         {
             var db = NewConfiguration();
