@@ -65,9 +65,9 @@ namespace Liberty
             List<ltyError> valErrorList = new List<ltyError>();
             try
             {
-                this.UserLoadDatabaseFromFile(fileName, myAppDBManager, valErrorList);
-                // As the other opens do, a .lty file becomes the application file name.
-                if (System.IO.Path.GetExtension(fileName).ToLower() == ".lty")
+                bool success = this.UserLoadDatabaseFromFile(fileName, myAppDBManager, valErrorList);
+                // As the other opens do, a .lty file that loads becomes the application file name.
+                if (success && System.IO.Path.GetExtension(fileName).ToLower() == ".lty")
                     ltyGlobalConfig.gcAppState.SetAppFileName(fileName);
                 this.RefreshAllControls();
             }
@@ -98,11 +98,11 @@ namespace Liberty
             List<ltyError> valErrorList = new List<ltyError>();
             try
             {
-                this.UserLoadDatabaseFromFile(fileName, myAppDBManager, valErrorList);
+                bool success = this.UserLoadDatabaseFromFile(fileName, myAppDBManager, valErrorList);
                 // The comparison ignores case, so ".Lty" (the dialog's default extension) and
                 // ".lty" both match. Any other extension loads the data but leaves the recorded
                 // application file name unchanged.
-                if (System.IO.Path.GetExtension(fileName).ToLower() == ".lty")
+                if (success && System.IO.Path.GetExtension(fileName).ToLower() == ".lty")
                 {
                     ltyGlobalConfig.gcAppState.SetAppFileName(fileName);
                 }

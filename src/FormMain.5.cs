@@ -395,10 +395,10 @@ namespace Liberty
                     throw new Exception("File- " + fileName + " does not exist.");
                 }
 
-                UserLoadDatabaseFromFile(fileName, myAppDBManager, errors);
+                bool success = UserLoadDatabaseFromFile(fileName, myAppDBManager, errors);
 
                 // Set the File Name Global Variable Memory if this was a lty file
-                if (Path.GetExtension(fileName).ToLower() == ".lty")
+                if (success && Path.GetExtension(fileName).ToLower() == ".lty")
                 {
                     ltyGlobalConfig.gcAppState.SetAppFileName(fileName);
                 }

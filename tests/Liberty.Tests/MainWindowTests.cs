@@ -176,6 +176,22 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void AFileThatFailsToOpenFromTheCommandLineLeavesNoFileName()
+        {
+            string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
+            var form = StartMainWindow();
+            try
+            {
+                var open = typeof(FormMain).GetMethod("loadFromDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null);
+                var messages = AnswerMessageBoxes(() => open.Invoke(form, new object[] { missing }));
+
+                Assert.Contains("unable to open", Assert.Single(messages));
+                Assert.Equal(string.Empty, ltyGlobalConfig.gcAppState.GetAppFileName());
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void AnExportedWorkbookWithKeysAndContactsOpensWhenDroppedOnTheWindow()
         {
             string workbook = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
