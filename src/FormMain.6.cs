@@ -138,10 +138,10 @@ namespace Liberty
                 List<ltyError> errors = new List<ltyError>();
                 try 
                 {
-                    UserLoadDatabaseFromFile(filePath, myAppDBManager, errors);
-                    // Only .lty files become the application file name. Other imported formats
-                    // leave it unchanged.
-                    if (Path.GetExtension(filePath).ToLower() == ".lty")
+                    bool success = UserLoadDatabaseFromFile(filePath, myAppDBManager, errors);
+                    // Only .lty files that load become the application file name. Other imported
+                    // formats leave it unchanged.
+                    if (success && Path.GetExtension(filePath).ToLower() == ".lty")
                         ltyGlobalConfig.gcAppState.SetAppFileName(filePath);
                                         
                 }
