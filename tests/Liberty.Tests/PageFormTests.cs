@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyUI;
 using Liberty.ssClasses;
+using PureComponents.EntrySet.Lists;
 using Xunit;
 using E = Liberty.ltyClasses.ltyObjectManager.E_Object_t;
 
@@ -77,6 +78,41 @@ namespace Liberty.Tests
             finally
             {
                 ltyGlobalConfig.gcAppState.myUIState = openState;
+            }
+        }
+
+        [Fact]
+        public void AChannelAddedToAScanlistOnThePageIsAPositionOfItAndTakenOutIsNot()
+        {
+            var db = NewConfiguration();
+            db.AddDefaultObject(E.E_Channel);
+            db.AddDefaultScanlist();
+            int scanlistId = db.myRadioDataSetGlobal.TableScanlist[0].Id;
+            using (var main = new Form())
+            {
+                var tabs = new TabControl { Dock = DockStyle.Fill };
+                var tabPage = new TabPage();
+                tabs.TabPages.Add(tabPage);
+                main.Controls.Add(tabs);
+                var form = new FormScanlist(null, db, db.myLogger, E.E_Scanlist);
+                new ltyFormManager(main).Add(tabPage, form, "Scanlists", Color.Azure, ltyForm.E_DisplayModes.E_NormalMode);
+                main.Show();
+                form.RefreshAllControls();
+                var available = All(form).OfType<MultiList>().Single(l => l.Name == "multiListAvailable");
+                var selected = All(form).OfType<MultiList>().Single(l => l.Name == "multiListSelected");
+                Func<string, System.Data.DataRow[]> positions = filter => db.myRadioDataSetGlobal.TablePosition.Select("OwnerId = " + scanlistId + filter);
+
+                var channel = available.Items[0];
+                channel.CheckState = CheckState.Checked;
+                All(form).OfType<Button>().Single(b => b.Name == "buttonAdd").PerformClick();
+                Assert.Single(positions(" AND ObjectId = " + (int)channel.Tag + " AND Index = 0"));
+                Assert.Equal(channel.Text, Assert.Single(selected.Items.Cast<MultiListItem>()).Text);
+
+                selected.Items[0].CheckState = CheckState.Checked;
+                All(form).OfType<Button>().Single(b => b.Name == "buttonRemove").PerformClick();
+                Assert.Empty(positions(string.Empty));
+                Assert.Empty(selected.Items.Cast<MultiListItem>());
+                main.Close();
             }
         }
 
