@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
+using Liberty.ssClasses;
 using PureComponents.EntrySet.Lists;
 
 namespace Liberty.ltyUI
@@ -125,10 +126,11 @@ namespace Liberty.ltyUI
 
             if (scanlistId != ltyObjectManager.NULL_ID)
             {
-                // A channel is once in a scanlist, so its members are not offered again.
-                foreach (ltyObject channel in myDBManager.GetListOfObjects(ltyObjectManager.E_Object_t.E_Channel, string.Empty))
+                // A channel is once in a scanlist, so its members are not offered again; as in the
+                // tree, only primary channels are listed.
+                foreach (ltyChannel channel in myDBManager.GetListOfObjects<ltyChannel>(ltyObjectManager.E_Object_t.E_Channel, string.Empty))
                 {
-                    if (objectIdList.Contains(channel.GetId()))
+                    if (objectIdList.Contains(channel.GetId()) || !channel.IsPrimaryChannel())
                         continue;
                     MultiListItem item = new MultiListItem(channel.GetTag());
                     item.Tag = channel.GetId();
