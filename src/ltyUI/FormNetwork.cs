@@ -14,8 +14,8 @@ namespace Liberty.ltyUI
     /// <summary>
     /// The Networks page: name and capabilities of the current network, its conventional
     /// (P25, GPS, emergency, MDC) and trunking (WACN, system, RFSS, roaming, profiles, keys,
-    /// dynamic regroup) parameters, and the site, full spectrum scan, advanced and talkgroup
-    /// lists of the network in their tab pages.
+    /// dynamic regroup) parameters, and the site, full spectrum scan, advanced, talkgroup and
+    /// status message lists of the network in their tab pages.
     /// </summary>
     public partial class FormNetwork : ltyForm
     {
@@ -32,6 +32,8 @@ namespace Liberty.ltyUI
         private FormFullSpectrumScan m_FormFullSpectrumScan;
         private FormAdvancedTrunking m_FormAdvancedTrunking;
         private FormTalkgroup m_FormTalkgroup;
+        private FormStatusMessage m_FormConventionalStatusMessage;
+        private FormStatusMessage m_FormTrunkingStatusMessage;
 
         /// <summary>
         /// Set while RefreshAllControls loads the controls, so the change handlers it sets off do
@@ -331,8 +333,8 @@ namespace Liberty.ltyUI
         }
 
         /// <summary>
-        /// Hosts the site, full spectrum scan, advanced trunking and conventional talkgroup forms
-        /// in their tab pages.
+        /// Hosts the site, full spectrum scan, advanced trunking, conventional talkgroup and status
+        /// message forms in their tab pages.
         /// </summary>
         private void CreateSubForms()
         {
@@ -347,6 +349,12 @@ namespace Liberty.ltyUI
 
             m_FormTalkgroup = new FormTalkgroup(myDBManager, myLtyLogger, ltyObjectManager.E_Object_t.E_Network, ltyObjectManager.E_Object_t.E_Talkgroup);
             HostSubForm(m_FormTalkgroup, tabPageConventionalTalkgroup);
+
+            m_FormConventionalStatusMessage = new FormStatusMessage(m_ParentForm, myDBManager, myLtyLogger);
+            HostSubForm(m_FormConventionalStatusMessage, tabPageConventionalStatusMessageList);
+
+            m_FormTrunkingStatusMessage = new FormStatusMessage(m_ParentForm, myDBManager, myLtyLogger);
+            HostSubForm(m_FormTrunkingStatusMessage, tabPageTrunkingStatusMessageList);
         }
 
         private void HostSubForm(ltyForm subForm, TabPage host)
@@ -364,7 +372,7 @@ namespace Liberty.ltyUI
         /// </summary>
         private IEnumerable<ltyForm> SubForms
         {
-            get { return new ltyForm[] { m_FormSite, m_FormFullSpectrumScan, m_FormAdvancedTrunking, m_FormTalkgroup }; }
+            get { return new ltyForm[] { m_FormSite, m_FormFullSpectrumScan, m_FormAdvancedTrunking, m_FormTalkgroup, m_FormConventionalStatusMessage, m_FormTrunkingStatusMessage }; }
         }
 
         #endregion
@@ -446,6 +454,8 @@ namespace Liberty.ltyUI
             {
                 m_Loading = false;
             }
+
+            myDBManager.SetFilterForStatusMessage();
 
             foreach (ltyForm subForm in SubForms)
                 subForm.RefreshAllControls();
@@ -788,11 +798,11 @@ namespace Liberty.ltyUI
             // The lists of a capability the network lacks are not shown, so they are not checked.
             if (m_CurrentNetwork != null && m_CurrentNetwork.IsTrunkingCapable())
             {
-                foreach (ltyForm subForm in new ltyForm[] { m_FormSite, m_FormFullSpectrumScan, m_FormAdvancedTrunking })
+                foreach (ltyForm subForm in new ltyForm[] { m_FormSite, m_FormFullSpectrumScan, m_FormAdvancedTrunking, m_FormTrunkingStatusMessage })
                     valid &= subForm.IsValid();
             }
             if (m_CurrentNetwork != null && m_CurrentNetwork.IsConventionalCapable())
-                valid &= m_FormTalkgroup.IsValid();
+                valid &= m_FormTalkgroup.IsValid() & m_FormConventionalStatusMessage.IsValid();
 
             return valid;
         }

@@ -131,6 +131,24 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void StatusMessageAddedOnANetworksTabIsListedOnlyThere()
+        {
+            var data = db.myRadioDataSetGlobal;
+            var conventionalList = Get<FormStatusMessage>(form, "m_FormConventionalStatusMessage");
+            var trunkingList = Get<FormStatusMessage>(form, "m_FormTrunkingStatusMessage");
+
+            MoveTo(0);
+            Get<ToolStripButton>(conventionalList, "toolStripButtonAdd").PerformClick();
+            Application.DoEvents();
+            var added = data.TableStatusMsgList.Rows.Cast<RadioDBCEDataSet.TableStatusMsgListRow>().Single();
+            Assert.Equal((int)data.TableNetwork.Rows[0]["Id"], added.OwnerId);
+            Assert.Single(Get<DataGridView>(conventionalList, "dataGridView").Rows.Cast<DataGridViewRow>());
+
+            MoveTo(1);
+            Assert.Empty(Get<DataGridView>(trunkingList, "dataGridView").Rows.Cast<DataGridViewRow>());
+        }
+
+        [Fact]
         public void TrunkingIsRefusedWithoutASystemKey()
         {
             MoveTo(0);
