@@ -437,6 +437,10 @@ namespace Liberty {
             private global::System.Data.DataColumn columnScanlistId;
             private global::System.Data.DataColumn columnTGRevertTalkgroup;
             private global::System.Data.DataColumn columnATGRevertTalkgroup;
+            private global::System.Data.DataColumn columnConversationType;
+            private global::System.Data.DataColumn columnEmergencyTalkgroup;
+            private global::System.Data.DataColumn columnHotMicDuration;
+            private global::System.Data.DataColumn columnRetryCounter;
 
             public TablePersonalityDataTable() {
                 this.TableName = "TablePersonality";
@@ -471,6 +475,10 @@ namespace Liberty {
             public global::System.Data.DataColumn ScanlistIdColumn { get { return this.columnScanlistId; } }
             public global::System.Data.DataColumn TGRevertTalkgroupColumn { get { return this.columnTGRevertTalkgroup; } }
             public global::System.Data.DataColumn ATGRevertTalkgroupColumn { get { return this.columnATGRevertTalkgroup; } }
+            public global::System.Data.DataColumn ConversationTypeColumn { get { return this.columnConversationType; } }
+            public global::System.Data.DataColumn EmergencyTalkgroupColumn { get { return this.columnEmergencyTalkgroup; } }
+            public global::System.Data.DataColumn HotMicDurationColumn { get { return this.columnHotMicDuration; } }
+            public global::System.Data.DataColumn RetryCounterColumn { get { return this.columnRetryCounter; } }
 
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -507,6 +515,10 @@ namespace Liberty {
                 this.columnScanlistId = base.Columns["ScanlistId"];
                 this.columnTGRevertTalkgroup = base.Columns["TGRevertTalkgroup"];
                 this.columnATGRevertTalkgroup = base.Columns["ATGRevertTalkgroup"];
+                this.columnConversationType = base.Columns["ConversationType"];
+                this.columnEmergencyTalkgroup = base.Columns["EmergencyTalkgroup"];
+                this.columnHotMicDuration = base.Columns["HotMicDuration"];
+                this.columnRetryCounter = base.Columns["RetryCounter"];
             }
 
             private void InitClass() {
@@ -522,11 +534,23 @@ namespace Liberty {
                 base.Columns.Add(this.columnTGRevertTalkgroup);
                 this.columnATGRevertTalkgroup = new global::System.Data.DataColumn("ATGRevertTalkgroup", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnATGRevertTalkgroup);
+                this.columnConversationType = new global::System.Data.DataColumn("ConversationType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConversationType);
+                this.columnEmergencyTalkgroup = new global::System.Data.DataColumn("EmergencyTalkgroup", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmergencyTalkgroup);
+                this.columnHotMicDuration = new global::System.Data.DataColumn("HotMicDuration", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHotMicDuration);
+                this.columnRetryCounter = new global::System.Data.DataColumn("RetryCounter", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRetryCounter);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnConversationType.DefaultValue = "Group";
+                this.columnEmergencyTalkgroup.DefaultValue = "Selected";
+                this.columnHotMicDuration.DefaultValue = "Off";
+                this.columnRetryCounter.DefaultValue = "1";
             }
 
             public TablePersonalityRow NewTablePersonalityRow() {

@@ -58,6 +58,30 @@ namespace Liberty.ltyClasses
             set { myDBRow.ScanlistId = value; }
         }
 
+        public string conversationType
+        {
+            get { return myDBRow.ConversationType; }
+            set { myDBRow.ConversationType = value; }
+        }
+
+        public string emergencyTalkgroup
+        {
+            get { return myDBRow.EmergencyTalkgroup; }
+            set { myDBRow.EmergencyTalkgroup = value; }
+        }
+
+        public string hotMicDuration
+        {
+            get { return myDBRow.HotMicDuration; }
+            set { myDBRow.HotMicDuration = value; }
+        }
+
+        public string retryCounter
+        {
+            get { return myDBRow.RetryCounter; }
+            set { myDBRow.RetryCounter = value; }
+        }
+
         /// <summary>
         /// Emergency mode is in use when the personality has an emergency revert talkgroup.
         /// </summary>

@@ -1439,6 +1439,10 @@ namespace Liberty.ltyUI
             if (personality == null)
                 return;
             comboBoxDynamicRegroupEmergencyMode.SelectedItem = (personality.IsEmergencyModeEnabled() ? ltyNetwork.EmergencyType.on : ltyNetwork.EmergencyType.off).toDisplayString();
+            comboBoxDynamicRegroupConversationType.SelectedItem = personality.conversationType;
+            comboBoxDynamicRegroupEmergencyTalkgroup.SelectedItem = personality.emergencyTalkgroup;
+            comboBoxDynamicRegroupHotMic.SelectedItem = personality.hotMicDuration;
+            comboBoxDynamicRegroupRetryCounter.SelectedItem = personality.retryCounter;
         }
 
         /// <summary>
@@ -1454,22 +1458,32 @@ namespace Liberty.ltyUI
             personality.SetTGRevertTG(on ? m_CurrentNetwork.dynamicRegroupTalkgroupId : -1);
         }
 
-        // The personality row holds no conversation type, emergency talkgroup choice, hot mic
-        // time or retry count, so these choices are not stored.
         private void comboBoxDynamicRegroupConversationType_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.conversationType = comboBoxDynamicRegroupConversationType.Text;
         }
 
         private void comboBoxDynamicRegroupEmergencyTalkgroup_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.emergencyTalkgroup = comboBoxDynamicRegroupEmergencyTalkgroup.Text;
         }
 
         private void comboBoxDynamicRegroupHotMic_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.hotMicDuration = comboBoxDynamicRegroupHotMic.Text;
         }
 
         private void comboBoxDynamicRegroupRetryCounter_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            ltyPersonality personality = GetDynamicPersonality();
+            if (personality != null)
+                personality.retryCounter = comboBoxDynamicRegroupRetryCounter.Text;
         }
 
         private void comboBoxDynamicRegroupColor_SelectionChangeCommitted(object sender, EventArgs e)
