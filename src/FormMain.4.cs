@@ -656,9 +656,7 @@ public partial class FormMain
         SetAppUIState(ltyAppState.E_LtyAppStates.E_ConfigOpened, ltyConfigFileValidater.CONFIG_FILE_FORMAT.E_EncryptedXML );
 
         fw.Close();
-        // The selected tab (the summary) and the tree: Mono raises no CurrentItemChanged when a
-        // binding source gets its first row, so bs_CurrentItemChanged has not refreshed the tree.
-        RefreshAllControls();
+        mySummaryForm.RefreshAllControls();
 
         //  Notify all forms (model consumers) that new configuration has been created
         myAppDBManager.raiseConfigurationOpenEvent();

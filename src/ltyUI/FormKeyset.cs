@@ -53,6 +53,7 @@ namespace Liberty.ltyUI
             NameControls(bindingNavigator, "_XX_", myDBManager.GetTableNickNameViaObjectType(objType));
 
             bindingSourceKeyset.CurrentChanged += new System.EventHandler(bindingSourceKeyset_CurrentChanged);
+            ltyClasses.ltyTables.ltyBindingSource.RaiseCurrentChangedOnFirstRow(bindingSourceKeyset);
 
             m_RandomString = new RandomStringGenerator((int)DateTime.Now.Ticks);
 

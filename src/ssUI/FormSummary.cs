@@ -334,9 +334,6 @@ namespace Liberty.ssUI
                     // Moving off and back leaves the position where it was but raises position
                     // changes.
                     this.myDBManager.GetBindingSourceViaType(objId).Position -= 1;
-                    // The trick raises no CurrentItemChanged under Mono when the binding source gets
-                    // its first row, so the count is refreshed here.
-                    this.RefreshAllControls();
                 }
                 else
                 {

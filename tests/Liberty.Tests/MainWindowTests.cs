@@ -159,6 +159,24 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void FirstBankAddedFromTheEditMenuMarksTheDataModifiedAndShowsInTheTree()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "ToolStripMenuItemAddBank");
+
+                Assert.True(db.modified);
+                var tree = Field<SplitContainer>(form, "splitContainer2").Panel1.Controls[0];
+                var treeView = (TreeView)typeof(ltyUI.FormTreeView).GetField("treeViewMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                Assert.Equal("Bank (1)", treeView.Nodes[0].Nodes["NodeBank"].Text);
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void RecentFileThatDoesNotExistIsReportedAndNothingOpens()
         {
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Liberty.ltyClasses.ltyTables
@@ -19,6 +20,20 @@ namespace Liberty.ltyClasses.ltyTables
             myBS.DataSource = myDB.GetDataSourceViaObjectType(type);
             myType = type;
             m_IsSet = false;
+            RaiseCurrentChangedOnFirstRow(myBS);
+        }
+
+        /// <summary>
+        /// Mono's BindingSource raises neither CurrentChanged nor CurrentItemChanged when its list gets
+        /// its first row; refreshing the currency manager then raises both.
+        /// </summary>
+        public static void RaiseCurrentChangedOnFirstRow(BindingSource bs)
+        {
+            bs.ListChanged += delegate(object sender, ListChangedEventArgs e)
+            {
+                if (e.ListChangedType == ListChangedType.ItemAdded && bs.Count == 1)
+                    bs.CurrencyManager.Refresh();
+            };
         }
     }
 }

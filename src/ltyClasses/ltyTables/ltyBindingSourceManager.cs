@@ -71,6 +71,7 @@ namespace Liberty.ltyClasses.ltyTables
             {
                 bsList[index].myBS = bs;
                 bsList[index].m_IsSet = true;
+                ltyBindingSource.RaiseCurrentChangedOnFirstRow(bs);
             }
             else
             {
