@@ -878,6 +878,11 @@ namespace Liberty {
                 this.columnId.AutoIncrement = true;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnPhoneCell.DefaultValue = "";
+                this.columnPhoneFax.DefaultValue = "";
+                this.columnPhoneHome.DefaultValue = "";
+                this.columnPhonePager.DefaultValue = "";
+                this.columnPhoneWork.DefaultValue = "";
             }
 
             public TableContactRow NewTableContactRow() {
@@ -3003,6 +3008,9 @@ namespace Liberty {
                             this.columnId}, false));
                 this.columnId.AutoIncrement = true;
                 this.columnMessageNumberPeriod.DefaultValue = ((int)(1));
+                this.columnKMFIPAddress.DefaultValue = "0.0.0.0";
+                this.columnKMFUDPPort.DefaultValue = ((int)(0));
+                this.columnUnitOTARPort.DefaultValue = ((int)(0));
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
             }
@@ -3311,6 +3319,11 @@ namespace Liberty {
                 this.columnId.AutoIncrement = true;
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
+                this.columnProtocol.DefaultValue = "SNDCP V1";
+                this.columnAddressType.DefaultValue = "Dynamic";
+                this.columnIpAddress.DefaultValue = "0.0.0.0";
+                this.columnNetworkMask.DefaultValue = "255.255.255.0";
+                this.columnGatewayIpAddress.DefaultValue = "0.0.0.0";
             }
 
             public DataProfileRow NewDataProfileRow() {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
+using Liberty.ltyClasses.ltyObjects;
 using Liberty.ltyUI;
 using Liberty.ssClasses;
 using Xunit;
@@ -46,14 +47,7 @@ namespace Liberty.Tests
         static readonly (string name, Func<ltyDBManager, ltyForm> create, E type, Action<ltyDBManager> seed)[] Pages =
         {
             ("Banks", db => new FormBank(null, db, db.myLogger, E.E_Bank), E.E_Bank, db => db.AddDefaultBank()),
-            ("Data Profiles", db => new FormDataProfile(null, db, db.myLogger, E.E_DataProfile), E.E_DataProfile, db =>
-            {
-                // A new data profile has no addresses yet, which the page reports; fill them in.
-                db.AddDefaultObject(E.E_DataProfile);
-                var row = db.myRadioDataSetGlobal.DataProfile.Rows[0];
-                row["IpAddress"] = row["GatewayIpAddress"] = "10.0.0.1";
-                row["NetworkMask"] = "255.255.255.0";
-            }),
+            ("Data Profiles", db => new FormDataProfile(null, db, db.myLogger, E.E_DataProfile), E.E_DataProfile, db => db.AddDefaultObject(E.E_DataProfile)),
             ("Channels", db => new FormChannel(null, db, db.myLogger, E.E_Channel), E.E_Channel, db => db.AddDefaultObject(E.E_Channel)),
             ("Zones", db => new FormZone(null, db, db.myLogger, E.E_Zone), E.E_Zone, db => db.AddDefaultZone()),
             ("Globals", db => new Liberty.ssUI.FormGlobal(null, db, db.myLogger, E.E_Global), E.E_Global, db => { }),
@@ -73,6 +67,74 @@ namespace Liberty.Tests
             {
                 foreach (var page in Pages)
                     CheckPage(page.name, page.create, page.type, page.seed);
+            }
+            finally
+            {
+                ltyGlobalConfig.gcAppState.myUIState = openState;
+            }
+        }
+
+        // A contact, data profile and OTAR profile added through its page's Add button can be left
+        // as it is: the page and the table accept it (the Contacts page reads its phone numbers).
+        // A bad address typed on the Data Profiles page is still refused.
+        [Fact]
+        public void NewContactDataProfileAndOtarProfileAreValidAsAdded()
+        {
+            var openState = ltyGlobalConfig.gcAppState.myUIState;
+            ltyGlobalConfig.gcAppState.myUIState = ltyAppState.E_LtyAppStates.E_ConfigOpened;
+            var db = NewConfiguration();
+            var dataPage = new FormDataProfile(null, db, db.myLogger, E.E_DataProfile);
+            var pages = new (ltyForm form, E type, string add)[]
+            {
+                (new FormContactList(db, db.myLogger, E.E_Contact), E.E_Contact, "toolStripButtonAddContactItem"),
+                (dataPage, E.E_DataProfile, "toolStripButtonAddNewItem"),
+                (new FormOtarProfile(null, db, db.myLogger, E.E_OtarProfile), E.E_OtarProfile, "toolStripButtonAddNewItem"),
+            };
+            try
+            {
+                using (var main = new Form())
+                {
+                    var tabs = new TabControl { Dock = DockStyle.Fill };
+                    main.Controls.Add(tabs);
+                    var formManager = new ltyFormManager(main);
+                    foreach (var page in pages)
+                    {
+                        var tabPage = new TabPage();
+                        tabs.TabPages.Add(tabPage);
+                        formManager.Add(tabPage, page.form, page.type.ToString(), Color.Azure, ltyForm.E_DisplayModes.E_NormalMode);
+                        // As FormMain sets the display mode of each form (which drops the grids' new-row line).
+                        page.form.SetDebugMode(false);
+                    }
+                    main.Show();
+                    for (int p = 0; p < pages.Length; p++)
+                    {
+                        var page = pages[p];
+                        // The user is on the page.
+                        tabs.SelectedIndex = p;
+                        int count = db.GetObjectCount(page.type);
+                        // A new configuration has one OTAR profile already; the page adds only after its check.
+                        Assert.True(page.form.IsValid(), page.type + ": " + page.form.GetAllErrors());
+                        All(page.form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == page.add).PerformClick();
+                        Assert.True(db.GetObjectCount(page.type) == count + 1, page.type + ": add");
+                        // As FormMain refreshes the form of the selected tab.
+                        page.form.RefreshAllControls();
+                        Application.DoEvents();
+                        Assert.True(page.form.IsValid(), page.type + ": " + page.form.GetAllErrors());
+                        var errors = new List<ltyError>();
+                        Assert.True(db.GetTableViaType(page.type).IsValid(db, errors, ltyTable.E_ValidationMode_t.performDetailedDatabaseValidation), string.Join("\n", errors));
+                    }
+
+                    tabs.SelectedIndex = 1;
+                    // SNDCP V2 lets the IP source be Static, which opens the address boxes.
+                    All(dataPage).OfType<ComboBox>().First(c => c.Name == "cbProtocol").SelectedIndex = 1;
+                    All(dataPage).OfType<ComboBox>().First(c => c.Name == "cbIpSource").SelectedIndex = 1;
+                    TextBox address = All(dataPage).OfType<TextBox>().First(t => t.Name == "tbDataIPAddress");
+                    address.Text = "10.0.0.256";
+                    Assert.False(dataPage.IsValid());
+                    Assert.Contains("Please enter a valid IP address", dataPage.GetAllErrors());
+                    address.Text = "10.0.0.1";    // so that closing the window is not held by the check
+                    main.Close();
+                }
             }
             finally
             {
