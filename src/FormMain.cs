@@ -404,6 +404,9 @@ namespace Liberty
             bs = myAppDBManager.GetBindingSourceViaType(ltyObjectManager.E_Object_t.E_DataProfile);
             bs.CurrentItemChanged += new EventHandler(bs_CurrentItemChanged);
 
+            bs = myAppDBManager.GetBindingSourceViaType(ltyObjectManager.E_Object_t.E_StatusMessage);
+            bs.CurrentItemChanged += new EventHandler(bs_CurrentItemChanged);
+
             bs = myAppDBManager.GetBindingSourceViaType(ltyObjectManager.E_Object_t.E_SysKeyLicense);
             // The licence list gets its own handler, which only toggles export and does not take
             // part in the form refresh.

@@ -410,6 +410,10 @@ namespace Liberty.ltyUI
             // focus change in the refresh does not write the old row's values into the new one.
             foreach (Binding binding in bindingSourceNetwork.CurrencyManager.Bindings)
                 binding.ReadValue();
+            // A name being edited in a status message list goes to its own message before the list
+            // is filtered to the new network; Mono would commit it after, into another row.
+            m_FormConventionalStatusMessage.EndEdit();
+            m_FormTrunkingStatusMessage.EndEdit();
             RefreshAllControls();
         }
 

@@ -177,6 +177,25 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void StatusMessageAddedOnTheNetworksPageMarksTheDataModified()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Assert.False(db.modified);
+                var networkPage = Field<ltyUI.FormNetwork>(form, "myNetworkForm");
+                var statusMessages = typeof(ltyUI.FormNetwork).GetField("m_FormConventionalStatusMessage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(networkPage);
+                ((ToolStripButton)typeof(ltyUI.FormGridPage).GetField("toolStripButtonAdd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(statusMessages)).PerformClick();
+
+                Assert.Equal(1, db.GetRawObjectCount(ltyObjectManager.E_Object_t.E_StatusMessage));
+                Assert.True(db.modified);
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void RecentFileThatDoesNotExistIsReportedAndNothingOpens()
         {
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
