@@ -530,6 +530,7 @@ namespace Liberty
             // 
             // dataGridViewPosition
             // 
+            this.dataGridViewPosition.AllowUserToAddRows = false;
             this.dataGridViewPosition.AutoGenerateColumns = false;
             this.dataGridViewPosition.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewPosition.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
