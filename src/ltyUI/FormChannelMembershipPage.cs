@@ -11,15 +11,21 @@ using PureComponents.EntrySet.Lists;
 namespace Liberty.ltyUI
 {
     /// <summary>
-    /// The Scanlists page: the scanlists in the grid and, below, the channels of the current one
-    /// in their order beside the configuration's channels that can be added to it.
+    /// A page of scanlists or zones: the owners in the grid and, below, the channels of the
+    /// current one in their order beside the configuration's channels that can be added to it.
+    /// The channels are Position rows of the owner; texts name the owner by its table nickname.
     /// </summary>
-    public class FormScanlist : FormGridPage
+    public class FormChannelMembershipPage : FormGridPage
     {
         /// <summary>
-        /// The most channels a scanlist holds, as the scanlist table checks.
+        /// The most channels a scanlist or zone holds, as the scanlist and zone tables check.
         /// </summary>
-        private const int MAX_SCANLIST_CHANNELS = 16;
+        private const int MAX_OWNER_CHANNELS = 16;
+
+        /// <summary>
+        /// The owner's name in the page's texts: the nickname of its table.
+        /// </summary>
+        private string m_OwnerName;
 
         private GroupBox groupBoxChannels;
         private MultiList multiListSelected;
@@ -28,16 +34,16 @@ namespace Liberty.ltyUI
         private Button buttonAdd;
         private Button buttonRemove;
 
-        public FormScanlist(Form parentForm, ltyDBManager myDB, ltyLogger objLogger, ltyObjectManager.E_Object_t objType)
+        public FormChannelMembershipPage(Form parentForm, ltyDBManager myDB, ltyLogger objLogger, ltyObjectManager.E_Object_t objType)
             : base(parentForm, myDB, objLogger, objType)
         {
-            Name = "FormScanlist";
+            m_OwnerName = myDBManager.GetTableNickNameViaObjectType(objType);
             InitializeMembership();
             RefreshAllControls();
         }
 
         /// <summary>
-        /// Puts the scanlist's channels, the add and remove buttons and the available channels
+        /// Puts the owner's channels, the add and remove buttons and the available channels
         /// below the grid.
         /// </summary>
         private void InitializeMembership()
@@ -65,7 +71,7 @@ namespace Liberty.ltyUI
             groupBoxChannels.Size = new Size(220, 260);
             groupBoxChannels.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             groupBoxChannels.Name = "groupBoxChannels";
-            groupBoxChannels.Text = "Channels in this Scanlist";
+            groupBoxChannels.Text = "Channels in this " + m_OwnerName;
 
             buttonAdd.Location = new Point(245, 35);
             buttonAdd.Size = new Size(35, 23);
@@ -78,8 +84,8 @@ namespace Liberty.ltyUI
             buttonRemove.Text = ">";
             buttonRemove.Click += new EventHandler(buttonRemove_Click);
             ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(buttonAdd, "Add Selected Channels to this Scanlist");
-            toolTip.SetToolTip(buttonRemove, "Remove Selected Channels from this Scanlist");
+            toolTip.SetToolTip(buttonAdd, "Add Selected Channels to this " + m_OwnerName);
+            toolTip.SetToolTip(buttonRemove, "Remove Selected Channels from this " + m_OwnerName);
 
             groupBoxAvailableChannels.Controls.Add(multiListAvailable);
             groupBoxAvailableChannels.Location = new Point(293, 6);
@@ -106,16 +112,16 @@ namespace Liberty.ltyUI
         }
 
         /// <summary>
-        /// Rebuilds multiListSelected from the stored positions of the current scanlist, and
+        /// Rebuilds multiListSelected from the stored positions of the current owner, and
         /// multiListAvailable from the configuration's channels not in it.
         /// </summary>
         private void RefreshChannelLists()
         {
-            int scanlistId = GetCurrentKey();
+            int ownerId = GetCurrentKey();
             multiListSelected.Items.Clear();
             multiListAvailable.Items.Clear();
 
-            List<int> objectIdList = scanlistId == ltyObjectManager.NULL_ID ? new List<int>() : myDBManager.GetListOfPositionObjectIdForOwner(scanlistId);
+            List<int> objectIdList = ownerId == ltyObjectManager.NULL_ID ? new List<int>() : myDBManager.GetListOfPositionObjectIdForOwner(ownerId);
             for (int i = 0; i < objectIdList.Count; i++)
             {
                 MultiListItem item = new MultiListItem(myDBManager.GetObjectTagFromId(objectIdList[i]));
@@ -124,10 +130,10 @@ namespace Liberty.ltyUI
                 multiListSelected.Items.Add(item);
             }
 
-            if (scanlistId != ltyObjectManager.NULL_ID)
+            if (ownerId != ltyObjectManager.NULL_ID)
             {
-                // A channel is once in a scanlist, so its members are not offered again; as in the
-                // tree, only primary channels are listed.
+                // A channel is once in a scanlist or zone, so its members are not offered again; as
+                // in the tree, only primary channels are listed.
                 foreach (ltyChannel channel in myDBManager.GetListOfObjects<ltyChannel>(ltyObjectManager.E_Object_t.E_Channel, string.Empty))
                 {
                     if (objectIdList.Contains(channel.GetId()) || !channel.IsPrimaryChannel())
@@ -138,19 +144,19 @@ namespace Liberty.ltyUI
                 }
             }
 
-            groupBoxChannels.Text = "Channels in this Scanlist - " + objectIdList.Count;
+            groupBoxChannels.Text = "Channels in this " + m_OwnerName + " - " + objectIdList.Count;
             groupBoxAvailableChannels.Text = "Available Channels - (" + multiListAvailable.Items.Count + " )";
-            buttonAdd.Enabled = buttonRemove.Enabled = scanlistId != ltyObjectManager.NULL_ID;
+            buttonAdd.Enabled = buttonRemove.Enabled = ownerId != ltyObjectManager.NULL_ID;
         }
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
             ArrayList checkedChannels = ltyMultiListHelpers.multiListGetCheckedItems(multiListAvailable);
-            int scanlistId = GetCurrentKey();
-            int numPositionsForScanlist = myDBManager.GetPositionCountForOwnerId(scanlistId);
-            if (numPositionsForScanlist + checkedChannels.Count > MAX_SCANLIST_CHANNELS)
+            int ownerId = GetCurrentKey();
+            int numPositionsForOwner = myDBManager.GetPositionCountForOwnerId(ownerId);
+            if (numPositionsForOwner + checkedChannels.Count > MAX_OWNER_CHANNELS)
             {
-                MessageBox.Show("A Scanlist can only contain a maximum of " + MAX_SCANLIST_CHANNELS + " Channels.\r\nPlease remove existing channels from the scanlist before adding new ones.", "Scanlist Full..", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("A " + m_OwnerName + " can only contain a maximum of " + MAX_OWNER_CHANNELS + " Channels.\r\nPlease remove existing channels from the " + m_OwnerName.ToLower() + " before adding new ones.", m_OwnerName + " Full..", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -158,13 +164,13 @@ namespace Liberty.ltyUI
             SuspendRefresh();
             for (int i = 0; i < checkedChannels.Count; i++)
             {
-                myDBManager.SetPositionTable(scanlistId, (int)checkedChannels[i], numPositionsForScanlist + i);
+                myDBManager.SetPositionTable(ownerId, (int)checkedChannels[i], numPositionsForOwner + i);
             }
             ResumeRefresh();
         }
 
         /// <summary>
-        /// Deletes the stored positions behind the checked channels of the current scanlist; the
+        /// Deletes the stored positions behind the checked channels of the current owner; the
         /// channels after them move up.
         /// </summary>
         private void buttonRemove_Click(object sender, EventArgs e)

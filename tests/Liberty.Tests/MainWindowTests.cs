@@ -143,6 +143,47 @@ namespace Liberty.Tests
             finally { Shut(form); }
         }
 
+        // A channel added on the Zones page is a Position row of the zone and is offered as the
+        // Home channel of a bank holding the zone; taken out again, it leaves no Position row but
+        // the bank's.
+        [Fact]
+        public void AChannelAddedToAZoneOnThePageIsOfferedAsHomeOfABankHoldingTheZone()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "ToolStripMenuItemAddZone");
+                Click(form, "ToolStripMenuItemAddBank");
+                int zoneId = db.myRadioDataSetGlobal.TableZone[0].Id;
+                // Zone001 goes into Bank01, as the Banks page puts it there.
+                db.SetPositionTable(db.myRadioDataSetGlobal.TableBank[0].Id, zoneId, 0);
+
+                var tabs = Field<TabControl>(form, "tabControlMain");
+                tabs.SelectedTab = Field<TabPage>(form, "tabPageZones");
+                var zonePage = Field<FormZone>(form, "myZoneForm");
+                var available = (PureComponents.EntrySet.Lists.MultiList)zonePage.Controls.Find("multiListAvailable", true).Single();
+                var channel = available.Items[0];
+                channel.CheckState = CheckState.Checked;
+                ((Button)zonePage.Controls.Find("buttonAdd", true).Single()).PerformClick();
+                Assert.Single(db.myRadioDataSetGlobal.TablePosition.Select("OwnerId = " + zoneId + " AND ObjectId = " + (int)channel.Tag + " AND Index = 0"));
+
+                tabs.SelectedTab = Field<TabPage>(form, "tabPageBanks");
+                var bankPage = Field<FormBank>(form, "myBankForm");
+                var home = (ComboBox)bankPage.Controls.Find("comboBoxHomeChannel", true).Single();
+                Assert.Equal(new[] { "None", channel.Text }, home.Items.Cast<object>().Select(item => item.ToString()));
+
+                tabs.SelectedTab = Field<TabPage>(form, "tabPageZones");
+                var selected = (PureComponents.EntrySet.Lists.MultiList)zonePage.Controls.Find("multiListSelected", true).Single();
+                selected.Items[0].CheckState = CheckState.Checked;
+                ((Button)zonePage.Controls.Find("buttonRemove", true).Single()).PerformClick();
+                Assert.Equal(zoneId, (int)Assert.Single(db.myRadioDataSetGlobal.TablePosition.Select())["ObjectId"]);
+            }
+            finally { Shut(form); }
+        }
+
         [Fact]
         public void AfterFileNewTheTreeCountsTheNewNetwork()
         {
