@@ -89,6 +89,7 @@ namespace Liberty.ltyUI
             dataGridView.BackgroundColor = Color.AliceBlue;
             dataGridView.DataError += new DataGridViewDataErrorEventHandler(dataGridView_DataError);
             dataGridView.CellEndEdit += new DataGridViewCellEventHandler(dataGridView_CellEndEdit);
+            dataGridView.MouseClick += new MouseEventHandler(dataGridView_MouseClick);
 
             errorProvider.ContainerControl = this;
             errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
@@ -250,6 +251,7 @@ namespace Liberty.ltyUI
 
         public virtual void DeleteObject()
         {
+            EndEdit();
             int key = GetCurrentKey();
             if (key == ltyObjectManager.NULL_ID)
                 return;
@@ -290,11 +292,31 @@ namespace Liberty.ltyUI
             e.Cancel = true;
         }
 
+        /// <summary>
+        /// A click on a row's header makes that row current, as a click on one of its cells does
+        /// (Mono raises no RowHeaderMouseClick and only selects the row).
+        /// </summary>
+        private void dataGridView_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dataGridView.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                bindingSource.Position = hit.RowIndex;
+        }
+
         private void dataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             dataGridView[e.ColumnIndex, e.RowIndex].ErrorText = string.Empty;
             bindingSource.EndEdit();
             IsValid();
+        }
+
+        /// <summary>
+        /// Commits the cell being edited, if any, to its own row, before that row is deleted or the
+        /// list changes; Mono would commit it later, into the row then in its place.
+        /// </summary>
+        public void EndEdit()
+        {
+            dataGridView.EndEdit();
         }
 
         /// <summary>

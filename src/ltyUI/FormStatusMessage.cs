@@ -25,13 +25,5 @@ namespace Liberty.ltyUI
         {
             return new object[] { myDBManager.GetCurrentNetworkViaId() };
         }
-
-        /// <summary>
-        /// Commits the cell being edited, if any, to the current message.
-        /// </summary>
-        public void EndEdit()
-        {
-            dataGridView.EndEdit();
-        }
     }
 }

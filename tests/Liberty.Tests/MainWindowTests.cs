@@ -184,6 +184,32 @@ namespace Liberty.Tests
             finally { Shut(form); }
         }
 
+        // Mono commits a cell being edited after its row is gone, into the row taking its place.
+        [Fact]
+        public void DeletingAChannelWhoseNameIsBeingEditedLeavesTheOtherNamesAsTheyWere()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "toolStripMenuItemAddChannel");
+                var channelPage = Field<FormChannel>(form, "myChannelForm");
+                var grid = (DataGridView)typeof(ltyUI.FormGridPage).GetField("dataGridView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(channelPage);
+                var others = grid.Rows.Cast<DataGridViewRow>().Skip(1).Select(row => row.Cells["Tag"].Value).ToList();
+
+                grid.CurrentCell = grid["Tag", 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "EDITY";
+                ((ToolStripButton)typeof(ltyUI.FormGridPage).GetField("toolStripButtonDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(channelPage)).PerformClick();
+
+                Assert.Equal(others, db.myRadioDataSetGlobal.TableChannel.Select().Select(row => row["Tag"]));
+            }
+            finally { Shut(form); }
+        }
+
         [Fact]
         public void AfterFileNewTheTreeCountsTheNewNetwork()
         {
