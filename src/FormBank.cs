@@ -73,6 +73,7 @@ namespace Liberty
             // "Default".
             toolStripComboBoxDefault.SelectedIndex = 0;
             AlignControls();
+            myDBManager.configurationEvent += myDBManager_configurationEvent;
             ControlHelper.ResumeDrawing(this);
         }
 
@@ -104,7 +105,7 @@ namespace Liberty
 
         /// <summary>
         /// Shows the no-data panel when there are no banks, otherwise reloads every control from
-        /// the current bank row.
+        /// the current bank row; with no configuration open, empties the home combo.
         /// </summary>
         public override void RefreshAllControls()
         {
@@ -138,6 +139,21 @@ namespace Liberty
                 linkLabelClearZones.Visible = bankPositionCount > 0;
                 groupBoxZones.Text = "Zones in this Bank - " + bankPositionCount;
             }
+            // With no configuration open, the home combo keeps none of its channels: their rows
+            // go with it, and Mono draws the item through ToString at each paint.
+            else if (!ltyGlobalConfig.gcAppState.IsOpen())
+            {
+                comboBoxHomeChannel.Items.Clear();
+            }
+        }
+
+        // FormMain refreshes only the selected tab's page, and at a close Mono can take this tab
+        // down without selecting another, the page still painted. The close event has the page
+        // look at the closed configuration before its rows are cleared.
+        private void myDBManager_configurationEvent(object sender, ConfigurationEventArgs e)
+        {
+            if (e.type == ConfigurationEventArgs.ConfigurationEventType.close)
+                RefreshAllControls();
         }
 
         /// <summary>

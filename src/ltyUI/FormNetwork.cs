@@ -278,6 +278,7 @@ namespace Liberty.ltyUI
             // through this binding source.
             myDBManager.SetBindingSourceViaType(bindingSourceNetwork, objType);
             bindingSourceNetwork.CurrentChanged += new EventHandler(bindingSourceNetwork_CurrentChanged);
+            myDBManager.configurationEvent += myDBManager_configurationEvent;
 
             string nickName = myDBManager.GetTableNickNameViaObjectType(objType);
             NameControls(bindingNavigatorNetwork, "_XX_", nickName);
@@ -417,6 +418,15 @@ namespace Liberty.ltyUI
             RefreshAllControls();
         }
 
+        // FormMain refreshes only the selected tab's page, and at a close Mono can take this tab
+        // down without selecting another, the page still painted. The close event has the page
+        // look at the closed configuration before its rows are cleared.
+        private void myDBManager_configurationEvent(object sender, ConfigurationEventArgs e)
+        {
+            if (e.type == ConfigurationEventArgs.ConfigurationEventType.close)
+                RefreshAllControls();
+        }
+
         public override void RefreshAllControls()
         {
             if (InvokeRequired)
@@ -429,6 +439,13 @@ namespace Liberty.ltyUI
             bool validRecord = bindingSourceNetwork.Count > 0;
             tabNetworkFormView.Visible = validRecord;
             panelNoData.Visible = !validRecord;
+
+            // With no configuration open, the combos LoadObjectList fills keep none of its
+            // objects: their rows go with it, and Mono draws the item through ToString at each
+            // paint.
+            if (!ltyGlobalConfig.gcAppState.IsOpen())
+                foreach (ComboBox comboBox in new[] { comboBoxConvOtarProfile, comboBoxConvNetworkGPSChannel, comboBoxTrunkOtarProfile, comboBoxTrunkDataProfile, comboBoxFailsoftKey, comboBoxDynamicRegroupSln, comboBoxConsolePatchKey })
+                    comboBox.Items.Clear();
 
             // Rebuilds only while a configuration is open, a row is current and refresh is not
             // suspended around a batch edit.

@@ -184,6 +184,42 @@ namespace Liberty.Tests
             finally { Shut(form); }
         }
 
+        // Mono draws a combo's item through its ToString each time the combo paints, and the
+        // Home channel of a closed configuration has no row left to name it; here the Networks
+        // tab is shown last, as the page left on screen at the close.
+        [Fact]
+        public void FileCloseLeavesTheBanksPageAHomeComboItCanDraw()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "toolStripMenuItemAddChannel");
+                Click(form, "ToolStripMenuItemAddZone");
+                Click(form, "ToolStripMenuItemAddBank");
+                var bank = db.myRadioDataSetGlobal.TableBank[0];
+                int zoneId = db.myRadioDataSetGlobal.TableZone[0].Id, channelId = db.myRadioDataSetGlobal.TableChannel[0].Id;
+                db.SetPositionTable(zoneId, channelId, 0);
+                db.SetPositionTable(bank.Id, zoneId, 0);
+                bank.homeChannelId = channelId;
+                db.SetDataNotModified();
+
+                // Edit > Add Bank left the Banks tab shown; it shows the bank as it now stands.
+                form.RefreshAllControls();
+                var home = (ComboBox)Field<FormBank>(form, "myBankForm").Controls.Find("comboBoxHomeChannel", true).Single();
+                Assert.Equal(channelId, ((ltyClasses.ltyObjects.ltyObject)home.SelectedItem).GetId());
+                Field<TabControl>(form, "tabControlMain").SelectedTab = Field<TabPage>(form, "tabPageSystem");
+
+                Click(form, "toolStripMenuItemFileClose");
+
+                Assert.False(ltyGlobalConfig.gcAppState.IsOpen());
+                foreach (object item in home.Items)
+                    home.GetItemText(item);
+            }
+            finally { Shut(form); }
+        }
+
         [Fact]
         public void AfterFileNewTheTreeCountsTheNewNetwork()
         {
