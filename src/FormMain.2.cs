@@ -696,9 +696,9 @@ namespace Liberty
                         // A rejected or cancelled load leaves the open configuration in an
                         // unusable state, so it is closed. Listeners are told of the close and
                         // trunking change events are switched off before the data is cleared.
+                        SetAppUIState(ltyAppState.E_LtyAppStates.E_ConfigClosed);
                         myAppDBManager.raiseConfigurationCloseEvent();
                         myAppDBManager.enableTrunkingConfigurationChangedEvents(false);
-                        SetAppUIState(ltyAppState.E_LtyAppStates.E_ConfigClosed);
                         // Clearing under a suspended refresh avoids a refresh and a "modified"
                         // mark for every removed row; ResumeRefresh repaints once at the end.
                         SuspendRefresh();

@@ -524,18 +524,19 @@ public partial class FormMain
                         break;
                     }
 
+                    ToolStripMenuItemSave_Click(this, EventArgs.Empty);
+
                     //  Having saved the file, fall-through to close the existing configuration
                     //
                     //  First, disable notifications because we don't want to get
                     //  configChanged notifications as a side effect of clearing out
                     //  the old configuration
                     //
+                    SetAppUIState(ltyAppState.E_LtyAppStates.E_ConfigClosed);
                     myAppDBManager.raiseConfigurationCloseEvent();
                     myAppDBManager.enableTrunkingConfigurationChangedEvents(false);
-                    ToolStripMenuItemSave_Click(this, EventArgs.Empty);
                     myAppDBManager.ClearAll();
 
-                    SetAppUIState(ltyAppState.E_LtyAppStates.E_ConfigClosed);
                     RefreshAllControls();
                     userApproved = true;
                     break;
