@@ -247,6 +247,38 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void RenamingTheBankOfAnOpenedFileMarksTheDataModified()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".Lty");
+            var form = StartMainWindow();
+            try
+            {
+                var db = Field<ltyDBManager>(form, "myAppDBManager");
+                Click(form, "toolStripMenuItemFileNew");
+                Click(form, "ToolStripMenuItemAddBank");
+                ltyGlobalConfig.gcAppState.SetAppFileName(file);
+                Click(form, "toolStripMenuItemFileSave");
+                Click(form, "toolStripMenuItemFileClose");
+                Assert.Empty(AnswerMessageBoxes(() => form.AttemptToOpenMRUFile(file)));
+                Field<TabControl>(form, "tabControlMain").SelectedTab = Field<TabPage>(form, "tabPageBanks");
+                Assert.False(db.modified);
+
+                // The name box writes to the current bank row when it is left.
+                var name = (TextBox)Field<FormBank>(form, "myBankForm").Controls.Find("textBoxBankTag", true).Single();
+                name.Text = "BankX";
+                name.DataBindings[0].WriteValue();
+
+                Assert.Equal("BankX", db.myRadioDataSetGlobal.TableBank[0].Tag);
+                Assert.True(db.modified);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void AfterFileNewTheTreeCountsTheNewNetwork()
         {
             var form = StartMainWindow();
