@@ -51,8 +51,10 @@ namespace Liberty {
                 long intValue;
                 switch ( databaseBaseUnit ) {
                     case (E_BaseUnit.hexadecimal):
+                        intValue = Convert.ToInt64 ( databaseUnits, 16 );
+                        break;
                     case (E_BaseUnit.octal):
-                        intValue = Convert.ToInt64 ( databaseUnits, 10 );
+                        intValue = Convert.ToInt64 ( databaseUnits, 8 );
                         break;
                     default:
                         intValue = Int64.Parse ( databaseUnits );
