@@ -24,6 +24,7 @@ public class FileXfer
     {
         m_Uploading     = uploading;
         m_FileSize      = fileSize;
+        FileSize        = fileSize;
         m_File_Stream   = fileStream;
         m_Data_Stream   = dataStream;
     }
@@ -85,9 +86,9 @@ public class FileXfer
                 m_File_Stream.Write(m_Buffer, 0, m_AdditionalBytes);
                 BytesTransferred += m_AdditionalBytes;
             }
-            // The end of a download is judged by the size from the SIZE reply, not by the stream
-            // ending. A zero-byte file closes on the first call.
-            if (BytesTransferred >= m_FileSize) 
+            // The end of a download is judged by the size from the SIZE reply, or by the stream
+            // ending first. A zero-byte file closes on the first call.
+            if (m_AdditionalBytes == 0 || BytesTransferred >= m_FileSize) 
             {
                 //done reading the stream, close the file and stream. 
                 m_File_Stream.Close();
@@ -250,9 +251,9 @@ public class FTPS
 
         SSL_Data_Stream.AuthenticateAsClient(m_CertificateName);
 
-        // Only 125 (data connection already open) is accepted, and any other reply tears down the
-        // data channel.
-        if (ResponseCode != 125) 
+        // Only 125 (data connection already open) or 150 (about to open) is accepted, and any
+        // other reply tears down the data channel.
+        if (ResponseCode != 125 && ResponseCode != 150) 
         {
             LocalFileStream.Close();
             LocalFileStream = null;
@@ -299,7 +300,7 @@ public class FTPS
 
         SSL_Data_Stream.AuthenticateAsClient(m_CertificateName);
 
-        if (ResponseCode != 125) 
+        if (ResponseCode != 125 && ResponseCode != 150) 
         {
             LocalFileStream.Close();
             LocalFileStream = null;
@@ -410,23 +411,27 @@ public class FTPS
         bool messageReceived = false;
         bool endOfLineFound = false;
         string serverMessage = "";
+        string line = "";
 
         while(messageReceived == false) 
         {
             int sleepCounter = 0;
-            // Reads 128-byte chunks until one contains a newline. Text after the newline in that
-            // chunk is not kept.
+            // Reads 128-byte chunks until the text held so far contains a newline. Text after the
+            // newline is kept for the next line.
             while(endOfLineFound == false) 
             {
-                byte[] buffer = new byte[128];
-                int bytesRead = 0;
-                if (secureChannel)
-                    bytesRead = SSL_Command_Stream.Read(buffer,0,128);
-                else 
-                    bytesRead = Command_Stream.Read(buffer,0,128);
+                if (line.IndexOf('\n') < 0)
+                {
+                    byte[] buffer = new byte[128];
+                    int bytesRead = 0;
+                    if (secureChannel)
+                        bytesRead = SSL_Command_Stream.Read(buffer,0,128);
+                    else 
+                        bytesRead = Command_Stream.Read(buffer,0,128);
 
-                string serverResponse = Encoding.ASCII.GetString(buffer,0,bytesRead);
-                string line = "" + serverResponse;
+                    string serverResponse = Encoding.ASCII.GetString(buffer,0,bytesRead);
+                    line += serverResponse;
+                }
                 int found = line.IndexOf('\n');
 
                 if (found >= 0) 
