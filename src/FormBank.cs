@@ -844,7 +844,7 @@ namespace Liberty
                     int id = (int)sourceObjectList[i];
                     workList.Remove(id);
                 }
-                InsertArrayListHelper(ref workList, ref sourceObjectList, indexToInsertAfter);
+                InsertArrayListHelper(ref workList, ref sourceObjectList, Math.Min(indexToInsertAfter, workList.Count - 1));
             }
         }
 
