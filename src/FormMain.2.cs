@@ -511,6 +511,12 @@ namespace Liberty
                                        "Time Elapsed:          \t" + duration.TotalSeconds.ToString("0.0") + " Seconds");
                     }
                 }
+                else
+                {
+                    m_myWaitForm.Complete();
+                    m_myWaitForm.Close();
+                    MessageBox.Show("There was an error while uploading the file.", "Upload Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception exc)
             {
