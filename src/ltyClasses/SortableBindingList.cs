@@ -43,6 +43,7 @@ namespace Liberty.ltyClasses
                 {
                     Items.Add(item);
                 }
+                OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
             }
         }
     }
