@@ -40,13 +40,13 @@ namespace Liberty.ltyClasses
         }
 
         /// <summary>
-        /// Replaces only the Download list, split on ';'. An empty input leaves one empty pattern,
-        /// which matches every version.
+        /// Replaces only the Download list, split on ';' or '#'. Empty entries are skipped, so an
+        /// empty input leaves an empty list.
         /// </summary>
         public static void Parse(string myStr)
         {
             DownloadBlacklistRegEx.Clear();
-            string[] strings = myStr.Split(new char[] { ';' });
+            string[] strings = myStr.Split(new char[] { ';', '#' }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < strings.Length; i++)
             {
                 DownloadBlacklistRegEx.Add(strings[i]);
@@ -54,7 +54,7 @@ namespace Liberty.ltyClasses
         }
 
         /// <summary>
-        /// Joins with '#', not the ';' Parse splits on. An empty list gives an empty string.
+        /// Joins with '#', which Parse also splits on. An empty list gives an empty string.
         /// </summary>
         public static string ToString(E_Blacklist_Type blacklistType)
         {
