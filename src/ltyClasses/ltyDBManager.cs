@@ -297,7 +297,7 @@ namespace Liberty.ltyClasses
                     myLogger.logMessage("Deleting record: " + rowIndex.ToString() + "from Table: " + tmpObj.m_TableNickName);
                 }
 
-                tmpObj.m_DataTable.Rows[0].Delete();
+                tmpObj.m_DataTable.Rows[numberOfRows - 1 - rowIndex].Delete();
             }
         }
         public void ClearAllChannels()
@@ -855,13 +855,6 @@ namespace Liberty.ltyClasses
                             //now update the reference to the owner, i.e, the personality
                             clonedTalkgroupObject.ownerId = clonedObjectId;
                         }
-                        // Clone the announcement talkgroup
-                        if (GetAnnouncementTalkGroupCount(objToBeCloned.GetId()) > 0)
-                        {
-
-                            var talkgroup                      = GetListOfAnnouncementTalkgroupsForPersonality(objToBeCloned.GetId())[0];
-                            GetObjectViaKey<ltyTalkgroup>(CloneObject(talkgroup)).ownerId = objToBeCloned.GetId();
-                        }
                         break;
                 }
                 default:
@@ -1296,7 +1289,7 @@ namespace Liberty.ltyClasses
             string ownerColName                 = myRadioDataSetGlobal.TableTrunkingTalkgroup.OwnerIdColumn.ToString();
             string announcementTalkgroupColName = myRadioDataSetGlobal.TableTrunkingTalkgroup.bIsAnnouncementTGColumn.ToString();
 
-            string filter = ownerColName + " = " + "\'" + GetCurrentPersonalityViaId().ToString() + "\'" + " AND "
+            string filter = ownerColName + " = " + "\'" + personalityId.ToString() + "\'" + " AND "
                            + announcementTalkgroupColName + " = " + "'True'";
 
 
@@ -2811,10 +2804,9 @@ namespace Liberty.ltyClasses
         public void DeleteAllObjectsForOwner(ltyObjectManager.E_Object_t objType, int ownerId)
         {
 
-            BindingSource bs = GetBindingSourceViaType(objType);
             string colName = myRadioDataSetGlobal.TableTrunkingTalkgroup.OwnerIdColumn.ToString();
-            bs.Filter = colName + " = " + "\'" + ownerId.ToString() + "\'";
-            List<ltyObject> paramsToDelete = GetListOfObjects(objType, bs.Filter);
+            string filter = colName + " = " + "\'" + ownerId.ToString() + "\'";
+            List<ltyObject> paramsToDelete = GetListOfObjects(objType, filter);
             for (int index = 0; (index < paramsToDelete.Count); index++)
             {
                 DeleteObject(paramsToDelete[index].GetId());
