@@ -236,7 +236,7 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
         for (int row = usedRange.Row; row < usedRange.Row + usedRange.RowCount; row++)
         {
           // skip header row
-          if (row == 0)
+          if (row == usedRange.Row)
           {
             continue;
           }
@@ -1705,19 +1705,24 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
                     {
                       // Every sheet row whose tag cell equals the owner's tag gets the target's
                       // tag in column destinationColumn + Index.
-                      string positionTag = dbManager.GetObjectTagFromId(primaryReferenceId);
+                      string positionTag;
+                      if (!mapIdToTag.TryGetValue(primaryReferenceId, out positionTag))
+                      {
+                        positionTag = dbManager.GetObjectTagFromId(primaryReferenceId);
+                      }
 
                       for (int firstColumnIndex = 1; firstColumnIndex < worksheet.Range.RowCount; firstColumnIndex++)
                       {
                         SpreadsheetGear.Advanced.Cells.IValue cell = excelData[firstColumnIndex, userColumnsCount];
                         if (cell != null && cell.Text == positionTag)
                         {
-                          if (!mapIdToTag.TryGetValue(row.ObjectId, out positionTag))
+                          string targetTag;
+                          if (!mapIdToTag.TryGetValue(row.ObjectId, out targetTag))
                           {
-                            positionTag = dbManager.GetObjectTagFromId(row.ObjectId);
+                            targetTag = dbManager.GetObjectTagFromId(row.ObjectId);
                           }
 
-                          excelData.SetText(firstColumnIndex, destinationColumn + row.Index, positionTag);
+                          excelData.SetText(firstColumnIndex, destinationColumn + row.Index, targetTag);
                           if ((destinationColumn + row.Index + 1) > offsetRow)
                           {
                             offsetRow = destinationColumn + row.Index + 1;
@@ -1996,6 +2001,9 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
                   }
                 }
                 catch (FormatException)
+                {
+                }
+                catch (OverflowException)
                 {
                 }
               }
