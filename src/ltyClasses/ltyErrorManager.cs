@@ -48,11 +48,15 @@ namespace Liberty.ltyClasses
         }
 
         /// <summary>
-        /// Adds to the existing totals without clearing them, so calling this again on the same
-        /// list counts each entry twice. Types other than the four below are not counted.
+        /// Clears the totals and counts the whole list again, so calling this again after entries
+        /// are added gives current totals. Types other than the four below are not counted.
         /// </summary>
         public void BuildErrorCount()
         {
+            m_ErrorCount = 0;
+            m_WarningCount = 0;
+            m_InfoCount = 0;
+            m_FatalCount = 0;
             foreach (ltyError error in m_ErrorList)
             {
                 if (error.ErrorType == ltyError.ERROR_TYPE.E_ERR_Error)
