@@ -260,9 +260,9 @@ namespace Liberty.ltyClasses
 
 		public void NameControls(ContextMenuStrip myStrip, string replaceStr, string formName)
 		{
-			foreach (ToolStripMenuItem ayb in myStrip.Controls)
+			foreach (ToolStripItem ayb in myStrip.Items)
 			{
-				ayb.Text.Replace(replaceStr, formName);
+				ayb.Text = ayb.Text.Replace(replaceStr, formName);
 			}
 
 		}
