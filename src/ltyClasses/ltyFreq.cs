@@ -100,8 +100,8 @@ namespace Liberty.ltyClasses
             {
                 // Parsing follows the current culture's decimal separator.
                 myFreqAsFloatMhz = Convert.ToDouble(freqStr);
-                // The cast drops any fraction of a hertz rather than rounding it.
-                myFreqAsHz = (int)(myFreqAsFloatMhz * MHZ_TO_HZ);
+                // A fraction of a hertz left by the double arithmetic is rounded away.
+                myFreqAsHz = (int)Math.Round(myFreqAsFloatMhz * MHZ_TO_HZ);
                 myFloatStr = GetAsFloatStr();                
                 myChan = chanType;
                 myBand = GetBandType();

@@ -175,7 +175,7 @@ namespace Liberty.ltyClasses
                 // stay.
                 myFloatHz = Convert.ToDouble(formattedStr);
                 myFloatHz *= m_DisplayScale;
-                m_FreqHz = (int)myFloatHz;
+                m_FreqHz = (int)Math.Round(myFloatHz);
                 m_Band = GetBandType();
                 m_IsValid = m_Band != E_FreqBand_t.E_Invalid ? true : false;
             }
