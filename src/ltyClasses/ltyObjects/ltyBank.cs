@@ -58,6 +58,8 @@ namespace Liberty.ltyClasses.ltyObjects {
             String error;
             if (!isNameValid(myDataRow.Tag, out error)) {
                 this.myDataRow.SetColumnError(table.TagColumn, error);
+            } else {
+                this.myDataRow.SetColumnError(table.TagColumn, String.Empty);
             }
             // HasErrors covers the whole row, so errors already set on other columns also make
             // this false.
