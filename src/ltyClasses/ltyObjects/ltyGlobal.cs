@@ -449,7 +449,7 @@ namespace Liberty.ltyClasses.ltyObjects
 
                     if (value)
                     {
-                        HmiProgControl = "On";
+                        HmiProgControl = "Yes";
                         // The HmiProgControl setter above writes its own password value. This
                         // assignment has to come after that call for the default to be the value
                         // that stays in the row.
