@@ -61,6 +61,7 @@ namespace Liberty.ltyClasses.ltyObjects
         public override bool Validate(E_ValidationMode_t validationMode)
         {
             RadioDBCEDataSet.TableOTARProfileDataTable myTable = (RadioDBCEDataSet.TableOTARProfileDataTable)myDBRow.Table;
+            myDBRow.SetColumnError(myTable.MessageNumberPeriodColumn, string.Empty);
             if (!isMessageNumberPeriodValid(myDBRow.MessageNumberPeriod))
             {
                 myDBRow.SetColumnError(myTable.MessageNumberPeriodColumn, "Invalid value. Must be within: " + messageNumberPeriodRange.ToString());
@@ -87,7 +88,8 @@ namespace Liberty.ltyClasses.ltyObjects
 
         public static bool isMessageNumberPeriodValid(string value)
         {
-            return isMessageNumberPeriodValid(Int32.Parse(value));
+            int parsed;
+            return Int32.TryParse(value, out parsed) && isMessageNumberPeriodValid(parsed);
         }
 
         public override void setRow(System.Data.DataRow row)

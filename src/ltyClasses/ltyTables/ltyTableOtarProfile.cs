@@ -49,6 +49,7 @@ namespace Liberty.ltyClasses.ltyTables
             for (int cnt = 0; cnt < numRows; cnt++)
             {
                 myrow = otarProfile.row = (RadioDBCEDataSet.TableOTARProfileRow) rows[cnt];
+                myrow.SetColumnError(myTable.TagColumn, string.Empty);
                 // Only rows beyond the first MaxCount in table order get this error, and they skip
                 // every other check.
                 if (cnt >= MaxCount)
