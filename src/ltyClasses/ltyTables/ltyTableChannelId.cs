@@ -94,6 +94,7 @@ namespace Liberty.ltyClasses.ltyTables
                     {
                         channelId.row.SetColumnError(column, String.Format("{0} can only have {1} row{2}", m_TableNickName, MaxCount, MaxCount == 1 ? "" : "s"));
                     }
+                    myErrorList.Add(new ltyError(ltyError.ERROR_TYPE.E_ERR_Error, channelId.row.Id, channelId.row.GetColumnError(myTable.TagColumn)) { columnName = myTable.TagColumn.ColumnName });
                     retVal = false;
                     continue;
                 }

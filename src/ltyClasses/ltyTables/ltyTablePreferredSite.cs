@@ -73,7 +73,7 @@ namespace Liberty.ltyClasses.ltyTables
 
         /// <summary>
         /// Rows are counted per network. With MaxCount 2, the third row in one network gets a
-        /// SiteId column error but is not added to myErrorList. Detailed validation runs only when
+        /// SiteId column error that is also added to myErrorList. Detailed validation runs only when
         /// that mode bit is set.
         /// </summary>
         public override bool IsValid(ltyDBManager dbManager, List<ltyObjects.ltyError> myErrorList,
@@ -101,6 +101,10 @@ namespace Liberty.ltyClasses.ltyTables
                 if (perNetworkCounter[net.GetId()] > this.MaxCount)
                 {
                     saverow.SetColumnError(this.myTable.SiteIdColumn, String.Format("{0} can only have {1} row{2}", this.m_TableNickName, this.MaxCount, (this.MaxCount == 1 ? "" : "s")));
+                    myErrorList.Add(new ltyObjects.ltyError(ltyObjects.ltyError.ERROR_TYPE.E_ERR_Error, saverow.Id, saverow.GetColumnError(this.myTable.SiteIdColumn))
+                    {
+                        columnName = this.myTable.SiteIdColumn.ColumnName
+                    });
                     ret = false;
                 }
                 else if((validationMode & E_ValidationMode_t.performDetailedDatabaseValidation) == E_ValidationMode_t.performDetailedDatabaseValidation)

@@ -115,6 +115,7 @@ namespace Liberty.ltyClasses.ltyTables
                         , m_TableNickName
                         , MaxCount.ToString()
                         , MaxCount == 1 ? "" : "s"));
+                    myErrorList.Add(new ltyError(ltyError.ERROR_TYPE.E_ERR_Error, siteRow.Id, siteRow.GetColumnError(myTable.TagColumn)) { columnName = myTable.TagColumn.ColumnName });
                     tableValid = false;
                 }
                 else
