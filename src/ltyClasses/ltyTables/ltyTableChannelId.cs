@@ -25,9 +25,9 @@ namespace Liberty.ltyClasses.ltyTables
             // assigned yet.
             RadioDBCEDataSet.TableChannelIdListRow newRow = (RadioDBCEDataSet.TableChannelIdListRow)myTable.NewRow();
 
-            // A null paramlist means owner -1 and channel ID 1. Index 0 becomes OwnerId and index
+            // A null or empty paramlist means owner -1 and channel ID 1. Index 0 becomes OwnerId and index
             // 1 becomes ChannelId.
-            if (paramlist == null)
+            if (paramlist == null || paramlist.Length == 0)
             {
                 paramlist = new Object[2];
                 paramlist[0] = -1;

@@ -40,8 +40,8 @@ namespace Liberty.ltyClasses.ltyTables
             RadioDBCEDataSet.TableContactNetworkListRow refRow = (RadioDBCEDataSet.TableContactNetworkListRow)myTable.NewRow();
 
             // The Excel import gives no paramlist: owner and network are then read from the sheet.
-            int ownerPrimaryKey = paramlist == null ? -1 : ((int)paramlist[0]);
-            int networkPrimaryKey = paramlist == null ? -1 : ((int)paramlist[1]);
+            int ownerPrimaryKey = (paramlist == null || paramlist.Length == 0) ? -1 : ((int)paramlist[0]);
+            int networkPrimaryKey = (paramlist == null || paramlist.Length == 0) ? -1 : ((int)paramlist[1]);
 
             ///////////////////////////////Name and prefix construction///////////////////////////////
             int Id = ((int)refRow[((RadioDBCEDataSet.TableContactNetworkListDataTable)(myTable)).IdColumn]);

@@ -46,7 +46,7 @@ namespace Liberty.ltyClasses.ltyTables
             tagRow[myTable.VersionColumn] = ltyObjectVersionManager.GetObjectVersion(ltyObjectManager.E_Object_t.E_EncryptionKey);
             tagRow[myTable.AlgorithmTypeColumn] = ltyEncryptionKey.defaultAlgorithmType.toDisplayString();
             // The Excel import gives no paramlist: the SLN is then read from the sheet.
-            tagRow[myTable.SLNColumn] = paramlist == null ? 0 : Convert.ToInt32(paramlist[0]);
+            tagRow[myTable.SLNColumn] = (paramlist == null || paramlist.Length == 0) ? 0 : Convert.ToInt32(paramlist[0]);
             tagRow[myTable.KeyIdColumn] = DEFAULT_KEY_ID;
             tagRow[myTable.CryptoGroupColumn] = 0;
 

@@ -40,14 +40,13 @@ namespace Liberty.ltyClasses.ltyTables
         ) { myTable = tbl;  }
 
         /// <summary>
-        /// paramlist[0] is the personality id and [1] is the optional site id. Only a null list
-        /// defaults to {-1, -1}. A call with no arguments passes an empty array and fails at
-        /// paramlist[0].
+        /// paramlist[0] is the personality id and [1] is the optional site id. A null or empty
+        /// list (a call with no arguments) defaults to {-1, -1}.
         /// </summary>
         public override int AddDefault(params object[] paramlist)
         {
             RadioDBCEDataSet.PreferredSitesRow iotd = (RadioDBCEDataSet.PreferredSitesRow)myTable.NewRow();
-            if (paramlist == null)
+            if (paramlist == null || paramlist.Length == 0)
                 paramlist = new object[] { -1, -1 };
 
             // create new primary key and tag name based on prior row entry in the same table

@@ -23,14 +23,14 @@ namespace Liberty.ltyClasses.ltyTables
         }
 
         /// <summary>
-        /// Adds one default site row and returns its new primary key. A non-null paramlist must
+        /// Adds one default site row and returns its new primary key. A non-empty paramlist must
         /// hold at least four boxed ints: owner ID, site number, system ID, RFSS number. Any other
         /// type throws on the casts below.
         /// </summary>
         public override int AddDefault(params object[] paramlist)
         {
             RadioDBCEDataSet.TableSiteListRow rowObj = (RadioDBCEDataSet.TableSiteListRow)myTable.NewRow();
-            if (paramlist == null)
+            if (paramlist == null || paramlist.Length == 0)
             {
                 // With no arguments, every field starts at -1.
                 paramlist = new object[4];
