@@ -28,8 +28,8 @@ namespace Liberty.ltyClasses
                 return true;
 
             int firstByte, secondByte;
-            FileStream fileStreamOne = new FileStream(file1, FileMode.Open);
-            FileStream fileStreamTwo = new FileStream(file2, FileMode.Open);
+            FileStream fileStreamOne = new FileStream(file1, FileMode.Open, FileAccess.Read);
+            FileStream fileStreamTwo = new FileStream(file2, FileMode.Open, FileAccess.Read);
 
             // Lengths differ, so the content cannot match and no bytes are read.
             if (fileStreamOne.Length != fileStreamTwo.Length)
