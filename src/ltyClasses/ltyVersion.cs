@@ -37,6 +37,10 @@ namespace Liberty.ltyClasses
                m_Minor = int.Parse(verStringArray[1]);
                m_Maintenance = int.Parse(verStringArray[2]);
                m_Build = int.Parse(verStringArray[3]);
+               if (m_Maintenance >= MAX_BUILD_NUMBER_ALLOWED || m_Build >= MAX_BUILD_NUMBER_ALLOWED)
+               {
+                  throw new Exception(MethodInfo.GetCurrentMethod() + " - Invalid Version String: " + verString);
+               }
                m_CompositeValue = m_Major * MAJOR_PLACE
                   + m_Minor * MINOR_PLACE
                   + m_Maintenance * MAINTENANCE_PLACE
