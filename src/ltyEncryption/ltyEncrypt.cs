@@ -243,7 +243,7 @@ namespace ltyEncryption
             Rijndael Aes = Rijndael.Create();
             Aes.Key = Encoding.ASCII.GetBytes(sKey);
             Aes.IV = Encoding.ASCII.GetBytes(sIV);
-            Stream fsEncrypt = new MemoryStream(Encoding.ASCII.GetBytes(sInputData));
+            Stream fsEncrypt = new MemoryStream(Encoding.GetEncoding(28591).GetBytes(sInputData));
             ICryptoTransform desdecrypt = Aes.CreateDecryptor();
 
             CryptoStream csEncrypt = new CryptoStream(fsEncrypt, desdecrypt, CryptoStreamMode.Read);
