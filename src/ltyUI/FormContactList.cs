@@ -470,7 +470,8 @@ namespace Liberty.ltyUI
                 if (myDBManager.CanAdd(1, ltyObjectManager.E_Object_t.E_ContactNetworkList, ref failString))
                 {
                     int iCount = bindingSourceContactNetworks.Count;
-                    int networkId = myDBManager.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All)[iCount].GetId();
+                    List<ltyNetwork> allNetworks = myDBManager.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All);
+                    int networkId = iCount < allNetworks.Count ? allNetworks[iCount].GetId() : -1;
                     // This is -1 when the contact already has a row for every network.
                     int iNextContactNetworkId = GetNextContactNetworkId();
                     int iContactId = m_CurrentContact.GetId();
@@ -526,6 +527,7 @@ namespace Liberty.ltyUI
             if (m_iActiveCellCol == DataGridViewColumnNetworkName.Index)
             {
                 ComboBox myCb = (ComboBox)e.Control;
+                myCb.SelectionChangeCommitted -= new EventHandler(myCB_SelectionChangeCommitted);
                 myCb.SelectionChangeCommitted += new EventHandler(myCB_SelectionChangeCommitted);
             }
 
@@ -628,17 +630,18 @@ namespace Liberty.ltyUI
             {
                 try
                 {
-                    List<int> OtherNetworkIds = myDBManager.GetListOfContactNetworkIdsForContact(m_CurrentContact.GetId());
+                    List<int> OtherNetworkIds = myDBManager.GetListOfNetworkIdsForContact(m_CurrentContact.GetId());
                     ltyObject objNetwork = (ltyObject)cb.SelectedItem;
-                    ltyObject contactNetwork = myDBManager.GetCurrentObjectOfType(ltyObjectManager.E_Object_t.E_ContactNetworkList);
-                    ltyContactNetwork contactNetworkId = new ltyContactNetwork((RadioDBCEDataSet.TableContactNetworkListRow)contactNetwork.DataRow);
-                    // The chosen network is stored only when the current row's id is absent from
-                    // the contact's list. Otherwise the user is told that duplicates are not
-                    // allowed and the row keeps its network id.
-                    int iIndex = OtherNetworkIds.IndexOf(contactNetworkId.GetId());
+                    ltyContactNetwork contactNetworkId = new ltyContactNetwork((RadioDBCEDataSet.TableContactNetworkListRow)((DataRowView)bindingSourceContactNetworks.Current).Row);
+                    // The chosen network is stored only when the contact has no row using it yet,
+                    // or it is this row's own network. Otherwise the user is told that duplicates
+                    // are not allowed and the row keeps its network id.
+                    int iIndex = OtherNetworkIds.IndexOf(objNetwork.GetId());
 
-                    if (iIndex == -1)
+                    if (iIndex == -1 || objNetwork.GetId() == contactNetworkId.GetNetworkId())
                     {
+                        // The combo's edit ends first: storing the network refreshes the grid's combo items.
+                        dataGridViewNetworkId.EndEdit();
                         contactNetworkId.SetNetworkId(objNetwork.GetId());
                     }
                     else
@@ -760,11 +763,11 @@ namespace Liberty.ltyUI
                     return validateStatus;
                 }
 
-                // KeyPress allows only decimal characters and the column caps input at 7 digits,
-                // so the value is parsed before the range check.
-                int iValue = Int32.Parse(val);
+                // KeyPress allows only decimal characters and the column caps input at 7 digits.
+                // Text that is not a whole number fails along with out-of-range values.
+                int iValue;
 
-                if (iValue > 9999999 || iValue < 1)
+                if (!Int32.TryParse(val, out iValue) || iValue > 9999999 || iValue < 1)
                 {
                     errorString = ltyNetwork.GetConventionalUnitIdToolTip();
                     validateStatus = false;
@@ -784,9 +787,9 @@ namespace Liberty.ltyUI
                     return validateStatus;
                 }
 
-                int iValue = Int32.Parse(val);
+                int iValue;
 
-                if (iValue > 9999999 || iValue < 1)
+                if (!Int32.TryParse(val, out iValue) || iValue > 9999999 || iValue < 1)
                 {
                     errorString = ltyNetwork.GetTrunkingUnitIdToolTip();
                     validateStatus = false;
@@ -931,6 +934,12 @@ namespace Liberty.ltyUI
             source.Text = m_CurrentContact.GetPhoneNumber(ltyContact.GetTypeFromString(source.Tag.ToString()));
             EditBox destination = (EditBox)sender;
             destination.Style = editBoxStyleNormal.Style;
+            EditBox dragSource = m_DragDropSource as EditBox;
+
+            if (dragSource != null && dragSource != source)
+            {
+                dragSource.Text = m_CurrentContact.GetPhoneNumber(ltyContact.GetTypeFromString(dragSource.Tag.ToString()));
+            }
 
             labelDragAndDropHint.Visible = false;
         }
