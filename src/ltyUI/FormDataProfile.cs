@@ -313,9 +313,9 @@ namespace Liberty.ltyUI
 
             if (currentRow != -1)
             {
-                // The CurrencyManager position is used directly as an index into the DataProfile
-                // table's rows, so this relies on the binding list keeping the table's row order.
-                rowDataProfile = (RadioDBCEDataSet.DataProfileRow)myDBManager.myRadioDataSetGlobal.DataProfile.Rows[currentRow];
+                // The row is taken from the CurrencyManager's current item, so it matches the
+                // binding position whatever the table's row order.
+                rowDataProfile = (RadioDBCEDataSet.DataProfileRow)((DataRowView)bindingSourceDataProfile.CurrencyManager.Current).Row;
             }
             else
             {   // For readonly
