@@ -362,6 +362,7 @@ namespace Liberty.ltyUI
                 {
                     // SelectionChangeCommitted fires for user choices only, not for values set by
                     // code.
+                    cbChannelSpacing.SelectionChangeCommitted -= new EventHandler(this.mtComboBox_SelectedIndexChanged);
                     cbChannelSpacing.SelectionChangeCommitted += new EventHandler(this.mtComboBox_SelectedIndexChanged);
                 }
             }
@@ -396,6 +397,7 @@ namespace Liberty.ltyUI
                          0 : 1);
 
                     ltyFreq newFreq = new ltyFreq(e.Value.ToString(), myFreqType);
+                    newFreq.RoundToStep(this.GetCurrentFullSpectrumScanItem().GetChannelSpacing());
 
                     // Replaces the typed MHz text with the Hz value the column stores, so that
                     // CellFormatting's divide by 1e6 shows it back.
