@@ -477,7 +477,7 @@ namespace Liberty.ltyUI
 
             }
 
-            if ((currentCell.ColumnIndex == DataGridViewColumnKeyData.Index) && (m_CellInError != currentCell))
+            if (currentCell.ColumnIndex == DataGridViewColumnKeyData.Index)
             {
                 string strKeyData = formatedValue.Trim();
                 if (strKeyData.Length != m_OwnerEncryptionKey.GetKeyDataLength())
@@ -816,6 +816,8 @@ namespace Liberty.ltyUI
         private void linkLabel2_Click(object sender, EventArgs e)
         {
             DataView dvKeysets = (DataView)bindingSourceKeyset.List;
+            if (dvKeysets.Count < 7)
+                return;
             ltyKeyset keyset = new ltyKeyset((RadioDBCEDataSet.TableKeySetRow)dvKeysets[6].Row);
             keyset.SaveKeySet(true);
             bindingSourceKeyset.EndEdit();
