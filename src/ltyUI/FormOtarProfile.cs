@@ -254,14 +254,14 @@ namespace Liberty.ltyUI
         }
         private RadioDBCEDataSet.TableOTARProfileRow GetCurrentOtarProfileRow()
         {
-            // The binding-source position is used as the row index into the table, so both must
-            // list rows in the same order.
+            // The row is taken from the binding source's current item, so it matches the row the
+            // view shows.
             int currentPosition = this.bindingSourceOtarProfile.CurrencyManager.Position;
 
             RadioDBCEDataSet.TableOTARProfileRow dataRow = null;
             if (currentPosition != -1)
             {
-                dataRow = (RadioDBCEDataSet.TableOTARProfileRow)myDBManager.myRadioDataSetGlobal.TableOTARProfile.Rows[currentPosition];
+                dataRow = (RadioDBCEDataSet.TableOTARProfileRow)((DataRowView)this.bindingSourceOtarProfile.Current).Row;
             }
             else
             {
