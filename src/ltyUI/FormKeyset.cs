@@ -492,7 +492,8 @@ namespace Liberty.ltyUI
                     for (int i = 0; i < strKeyData.Length; i += 2)
                     {
                         string bitPair = strKeyData.Substring(i, 2);
-                        int iValue = int.Parse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        int iValue;
+                        int.TryParse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier, null, out iValue);
                         int iBitSetCount = GetBitCount(iValue);
                         if ((iBitSetCount % 2) == 0)
                         {
@@ -524,7 +525,8 @@ namespace Liberty.ltyUI
                 for (int i = 0; i < keyData.Length; i += 2)
                 {
                     string bitPair = keyData.Substring(i, 2);
-                    int iValue = int.Parse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int iValue;
+                    int.TryParse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier, null, out iValue);
                     int iBitSetCount = GetBitCount(iValue);
                     if ((iBitSetCount % 2) == 0)
                     {

@@ -288,6 +288,7 @@ namespace Liberty.ltyUI
 
             if (this.GetCurrentSiteRow() != null)
             {
+                m_CurrentSite = GetCurrentSite();
                 if( !myDBManager.CanDelete(m_CurrentSite.GetId(), ref resultMessage))
                 {
                     MessageBox.Show(resultMessage, "Unable to Delete!", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -407,7 +408,7 @@ namespace Liberty.ltyUI
                     {
                         // AllowHexSpecifier takes bare hex digits with no sign or "0x" prefix, so
                         // "FFE" parses to 4094.
-                        newValue = int.Parse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        int.TryParse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                     }
 
                     // 1..4094 is 0x001..0xFFE, the same range that CellValidating checks.
@@ -432,7 +433,7 @@ namespace Liberty.ltyUI
                     int newValue = -1;
                     if (!emptyInput)
                     {
-                        newValue = int.Parse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        int.TryParse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                     }
 
                     // 1..254 is 0x01..0xFE.
@@ -457,7 +458,7 @@ namespace Liberty.ltyUI
                     int newValue = -1;
                     if (!emptyInput)
                     {
-                        newValue = int.Parse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        int.TryParse(fmtValue, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                     }
 
                     // Same 0x01..0xFE range as the RFSS number.
@@ -531,7 +532,7 @@ namespace Liberty.ltyUI
                 int newValue = -1;
                 if (!emptyInput)
                 {
-                    newValue = int.Parse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int.TryParse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                 }
 
                 if (emptyInput || newValue < 1 || newValue > 0xFFE)
@@ -563,7 +564,7 @@ namespace Liberty.ltyUI
                 int newValue = -1;
                 if (!emptyInput)
                 {
-                    newValue = int.Parse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int.TryParse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                 }
 
                 if (emptyInput || newValue < 1 || newValue > 0xFE)
@@ -592,7 +593,7 @@ namespace Liberty.ltyUI
                 int newValue = -1;
                 if (!emptyInput)
                 {
-                    newValue = int.Parse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int.TryParse(newInput, System.Globalization.NumberStyles.AllowHexSpecifier, null, out newValue);
                 }
 
                 if (emptyInput || newValue < 1 || newValue > 0xFE)

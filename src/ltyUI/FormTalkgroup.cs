@@ -686,10 +686,10 @@ namespace Liberty.ltyUI
                     int tgid = -1;
 
                     // AllowHexSpecifier takes bare hex digits only. For example, "1A" gives 26,
-                    // but a "0x" prefix is not accepted. An empty cell skips parsing and keeps
-                    // tgid at -1, and the range test rejects it.
-                    if (!isEmpty)
-                        tgid = TALKGROUP_ID_RADIX == E_RADIX_T.E_RADIX_DECIMAL ? Int32.Parse(userData) : Int32.Parse(userData, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    // but a "0x" prefix is not accepted. An empty cell, or text that does not
+                    // parse, leaves tgid at -1, and the range test rejects it.
+                    if (!isEmpty && !(TALKGROUP_ID_RADIX == E_RADIX_T.E_RADIX_DECIMAL ? Int32.TryParse(userData, out tgid) : Int32.TryParse(userData, System.Globalization.NumberStyles.AllowHexSpecifier, null, out tgid)))
+                        tgid = -1;
 
                     if (isEmpty || Liberty.ltyClasses.ltyTalkgroup.talkgroupIdRange.contains(tgid) == false)
                     {
