@@ -51,7 +51,7 @@ namespace Liberty.ltyUI
 			// Index -1 marks header cells, which are left as they are.
 			if (e.ColumnIndex != -1 && e.RowIndex != -1 && dgv[e.ColumnIndex, e.RowIndex].ReadOnly)
 			{
-				dgv[e.ColumnIndex, e.RowIndex].Style.ForeColor = System.Drawing.SystemColors.GrayText;
+				e.CellStyle.ForeColor = System.Drawing.SystemColors.GrayText;
 			}
 			// Left unhandled so the default painting still draws the cell with the new colour.
 			e.Handled = false;
