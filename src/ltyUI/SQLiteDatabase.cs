@@ -131,7 +131,7 @@ namespace Liberty.ltyUI
 
             // Integer and text results are converted to T; any other result type yields zero
             // converted to T.
-            switch (Type.GetTypeCode(code.GetType()))
+            switch (Type.GetTypeCode(code == null ? null : code.GetType()))
             {
                 case TypeCode.Int16:
                 case TypeCode.Int32:
@@ -149,7 +149,7 @@ namespace Liberty.ltyUI
         {
             // Uses its own command, so it leaves the shared command's parameters untouched.
             SQLiteCommand sqlCommand = new SQLiteCommand(query, connection);
-            return sqlCommand.ExecuteScalar().ToString();
+            return Convert.ToString(sqlCommand.ExecuteScalar());
         }
 
         public object executeScalar2(string query)
