@@ -66,7 +66,8 @@ namespace Liberty
             // negative value makes Thread.Sleep throw.
             Thread.Sleep(waitTimeSec * 1000);
             
-            myLabel.Dispose();
+            if (waitTimeSec > 0)
+                myLabel.Dispose();
             parentForm.BringToFront();
         }
 
