@@ -137,6 +137,59 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void ANameOrValueCorrectedValidatesAgainAndADuplicateOtarNameStaysAnError()
+        {
+            const ltyTable.E_ValidationMode_t detailed = ltyTable.E_ValidationMode_t.performDetailedDatabaseValidation;
+            int bank = db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Bank);
+            var banks = db.GetTableViaType(ltyObjectManager.E_Object_t.E_Bank);
+            db.GetObjectViaKey(bank).SetTag("");
+            Assert.False(banks.IsValid(db, new List<ltyError>(), detailed));
+            db.GetObjectViaKey(bank).SetTag("Bank A");
+            Assert.True(banks.IsValid(db, new List<ltyError>(), detailed));
+
+            var profiles = db.GetTableViaType(ltyObjectManager.E_Object_t.E_OtarProfile);
+            var first = (RadioDBCEDataSet.TableOTARProfileRow)profiles.m_DataTable.Rows[0];
+            first.MessageNumberPeriod = 0;
+            Assert.False(profiles.IsValid(db, new List<ltyError>(), detailed));
+            first.MessageNumberPeriod = 5;
+            Assert.True(profiles.IsValid(db, new List<ltyError>(), detailed));
+            db.GetObjectViaKey(db.AddDefaultObject(ltyObjectManager.E_Object_t.E_OtarProfile)).SetTag(first.Tag);
+            var errors = new List<ltyError>();
+            Assert.False(profiles.IsValid(db, errors, detailed));
+            Assert.Contains(errors, e => e.message.Contains("Duplicate"));
+        }
+
+        [Fact]
+        public void KeypadProgrammingAuthorizationTurnsTheControlOnWithItsPassword()
+        {
+            db.GetGlobal().KeypadProgAuth = true;
+            var row = db.myRadioDataSetGlobal.TableGlobal[0];
+            Assert.Equal("On", row.HMIProgrammingControl);
+            Assert.Equal("000000", row.HMIProgrammingPassword);
+        }
+
+        [Fact]
+        public void ClearAllZonesOfAnOpenedFileLeavesNone()
+        {
+            db.AddDefaultZone();
+            db.AddDefaultZone();
+            db.myRadioDataSetGlobal.AcceptChanges();
+            db.ClearAllZones();
+            Assert.Equal(0, Count(ltyObjectManager.E_Object_t.E_Zone));
+        }
+
+        [Fact]
+        public void CloningAPersonalityCopiesItsAnnouncementTalkgroupOnce()
+        {
+            Func<int, int> announcements = owner => db.myRadioDataSetGlobal.TableTrunkingTalkgroup.Select("OwnerId = '" + owner + "' AND bIsAnnouncementTG = 'True'").Length;
+            int personality = db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Personality, NetworkId);
+            db.AddDefaultTalkgroup(personality, true);
+            int clone = db.CloneObject(db.GetObjectViaKey(personality));
+            Assert.Equal(1, announcements(personality));
+            Assert.Equal(1, announcements(clone));
+        }
+
+        [Fact]
         public void ChannelRulesCheckNameAndFrequencies()
         {
             var channel = db.GetChannelViaKey(db.AddDefaultObject(ltyObjectManager.E_Object_t.E_Channel));

@@ -49,6 +49,15 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void TypedFrequenciesAreStoredToTheNearestHertz()
+        {
+            Assert.Equal(512018750, new ltyFreq("512.01875", ltyFreq.E_FreqChan_t.E_RxFreq).GetAsIntHz());
+            var spacing = new ltyGenericFreq("Spacing", "6250", 125, 127875, 125, 1000, false, false);
+            spacing.SetFormattedStr("1.001");
+            Assert.Equal(1001, spacing.GetAsIntHz());
+        }
+
+        [Fact]
         public void RangeIsInclusiveAndIteratesToItsMax()
         {
             var r = new ltyRange<int>(0, 10);

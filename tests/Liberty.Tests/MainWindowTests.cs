@@ -279,6 +279,27 @@ namespace Liberty.Tests
         }
 
         [Fact]
+        public void CtrlCAndCtrlXNeitherCloseTheConfigurationNorExit()
+        {
+            var form = StartMainWindow();
+            try
+            {
+                Click(form, "toolStripMenuItemFileNew");
+                // The keys as a text box in the window gets them.
+                var processCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                var box = new TextBox();
+                form.Controls.Add(box);
+                box.Focus();
+                foreach (var keys in new[] { Keys.Control | Keys.C, Keys.Control | Keys.X })
+                {
+                    processCmdKey.Invoke(box, new object[] { Message.Create(box.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero), keys });
+                    Assert.True(ltyGlobalConfig.gcAppState.IsOpen(), keys.ToString());
+                }
+            }
+            finally { Shut(form); }
+        }
+
+        [Fact]
         public void AfterFileNewTheTreeCountsTheNewNetwork()
         {
             var form = StartMainWindow();

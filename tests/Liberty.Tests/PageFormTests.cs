@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Liberty.ltyClasses;
 using Liberty.ltyClasses.ltyObjects;
@@ -177,6 +178,53 @@ namespace Liberty.Tests
                 ltyGlobalConfig.gcAppState.myUIState = openState;
             }
         }
+
+        [Fact]
+        public void TheNetworkPickedForAContactsRowIsStoredInThatRow()
+        {
+            var openState = ltyGlobalConfig.gcAppState.myUIState;
+            ltyGlobalConfig.gcAppState.myUIState = ltyAppState.E_LtyAppStates.E_ConfigOpened;
+            var db = NewConfiguration();
+            db.AddDefaultObject(E.E_Network, -1, -1);
+            var networks = db.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All);
+            db.AddDefaultObject(E.E_Contact);
+            db.AddDefaultObject(E.E_Contact);
+            var contacts = db.GetListOfObjects(E.E_Contact, string.Empty);
+            var rows = db.myRadioDataSetGlobal.TableContactNetworkList;
+            foreach (var contact in contacts)
+                if (rows.Select("OwnerId = " + contact.GetId()).Length == 0)
+                    db.AddDefaultObject(E.E_ContactNetworkList, new object[] { contact.GetId(), networks[0].GetId() });
+            var page = new FormContactList(db, db.myLogger, E.E_Contact);
+            try
+            {
+                using (var main = new Form())
+                {
+                    page.TopLevel = false;
+                    main.Controls.Add(page);
+                    page.Show();
+                    main.Show();
+                    // The second contact is chosen and Network02 picked in its row's combo.
+                    Field<BindingSource>(page, "bindingSourceContactList").Position = 1;
+                    page.RefreshAllControls();
+                    Application.DoEvents();
+                    typeof(FormContactList).GetField("m_iActiveCellCol", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, Field<DataGridViewComboBoxColumn>(page, "DataGridViewColumnNetworkName").Index);
+                    var combo = new ComboBox();
+                    combo.Items.AddRange(networks.ToArray());
+                    combo.SelectedItem = networks[1];
+                    var boxes = MainWindowTests.AnswerMessageBoxes(() => typeof(FormContactList).GetMethod("myCB_SelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { combo, EventArgs.Empty }));
+                    Assert.Empty(boxes);
+                    Assert.Equal(networks[1].GetId(), (int)rows.Select("OwnerId = " + contacts[1].GetId())[0]["NetworkId"]);
+                    Assert.Equal(networks[0].GetId(), (int)rows.Select("OwnerId = " + contacts[0].GetId())[0]["NetworkId"]);
+                }
+            }
+            finally
+            {
+                page.Dispose();
+                ltyGlobalConfig.gcAppState.myUIState = openState;
+            }
+        }
+
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         static void CheckPage(string name, Func<ltyDBManager, ltyForm> create, E type, Action<ltyDBManager> seed)
         {
