@@ -477,7 +477,7 @@ namespace Liberty.ltyUI
 
             }
 
-            if ((currentCell.ColumnIndex == DataGridViewColumnKeyData.Index) && (m_CellInError != currentCell))
+            if (currentCell.ColumnIndex == DataGridViewColumnKeyData.Index)
             {
                 string strKeyData = formatedValue.Trim();
                 if (strKeyData.Length != m_OwnerEncryptionKey.GetKeyDataLength())
@@ -492,7 +492,8 @@ namespace Liberty.ltyUI
                     for (int i = 0; i < strKeyData.Length; i += 2)
                     {
                         string bitPair = strKeyData.Substring(i, 2);
-                        int iValue = int.Parse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        int iValue;
+                        int.TryParse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier, null, out iValue);
                         int iBitSetCount = GetBitCount(iValue);
                         if ((iBitSetCount % 2) == 0)
                         {
@@ -524,7 +525,8 @@ namespace Liberty.ltyUI
                 for (int i = 0; i < keyData.Length; i += 2)
                 {
                     string bitPair = keyData.Substring(i, 2);
-                    int iValue = int.Parse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier);
+                    int iValue;
+                    int.TryParse(bitPair, System.Globalization.NumberStyles.AllowHexSpecifier, null, out iValue);
                     int iBitSetCount = GetBitCount(iValue);
                     if ((iBitSetCount % 2) == 0)
                     {
@@ -816,6 +818,8 @@ namespace Liberty.ltyUI
         private void linkLabel2_Click(object sender, EventArgs e)
         {
             DataView dvKeysets = (DataView)bindingSourceKeyset.List;
+            if (dvKeysets.Count < 7)
+                return;
             ltyKeyset keyset = new ltyKeyset((RadioDBCEDataSet.TableKeySetRow)dvKeysets[6].Row);
             keyset.SaveKeySet(true);
             bindingSourceKeyset.EndEdit();
