@@ -1,4 +1,3 @@
-// FormMain.cs
 using System;
 using System.IO;
 using System.Reflection;

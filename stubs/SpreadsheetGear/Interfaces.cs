@@ -1,4 +1,4 @@
-// Stands in for the SpreadsheetGear interfaces and enums that ltyExcelImportExport.cs and FormMain.3.cs
+// Stands in for the SpreadsheetGear interfaces and enums that ltyExcelImportExport.cs and FormMain.TransfersAndLoading.cs
 // use (IWorkbook, IWorksheet, IRange, IValues, ...). The classes behind them (Workbook.cs,
 // Worksheet.cs, Range.cs) hand on to NPOI. Only the members those callers use are here.
 

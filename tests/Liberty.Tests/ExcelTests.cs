@@ -13,7 +13,7 @@ namespace Liberty.Tests
 {
     /// <summary>
     /// File > Export (ltyDBManager.SaveToFile with E_ExcelXls) and File > Import of a workbook
-    /// (ltyExcelImportExport.importAndReplaceDatabase, as FormMain.3.cs calls it).
+    /// (ltyExcelImportExport.importAndReplaceDatabase, as FormMain.TransfersAndLoading.cs calls it).
     /// </summary>
     public class ExcelTests : IDisposable
     {
@@ -57,7 +57,7 @@ namespace Liberty.Tests
             return file;
         }
 
-        // File > Import into the open configuration, as FormMain.3.cs does it.
+        // File > Import into the open configuration, as FormMain.TransfersAndLoading.cs does it.
         static bool Import(string file, ltyDBManager db, out ltyExcelImportExport import)
         {
             import = new ltyExcelImportExport();
