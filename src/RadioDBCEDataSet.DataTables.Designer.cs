@@ -3446,23 +3446,23 @@ namespace Liberty {
             public TableTrunkingTalkgroupRow this[int index] { get { return ((TableTrunkingTalkgroupRow)(this.Rows[index])); } }
 
             public event TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowChanging {
-                add { this.gi += value; }
-                remove { this.gi -= value; }
+                add { this.TableTrunkingTalkgroupRowChangingEvent += value; }
+                remove { this.TableTrunkingTalkgroupRowChangingEvent -= value; }
             }
 
             public event TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowChanged {
-                add { this.gj += value; }
-                remove { this.gj -= value; }
+                add { this.TableTrunkingTalkgroupRowChangedEvent += value; }
+                remove { this.TableTrunkingTalkgroupRowChangedEvent -= value; }
             }
 
             public event TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowDeleting {
-                add { this.gk += value; }
-                remove { this.gk -= value; }
+                add { this.TableTrunkingTalkgroupRowDeletingEvent += value; }
+                remove { this.TableTrunkingTalkgroupRowDeletingEvent -= value; }
             }
 
             public event TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowDeleted {
-                add { this.gl += value; }
-                remove { this.gl -= value; }
+                add { this.TableTrunkingTalkgroupRowDeletedEvent += value; }
+                remove { this.TableTrunkingTalkgroupRowDeletedEvent -= value; }
             }
 
             public void AddTableTrunkingTalkgroupRow(TableTrunkingTalkgroupRow row) {
@@ -3554,29 +3554,29 @@ namespace Liberty {
 
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gj != null)) {
-                    this.gj(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
+                if ((this.TableTrunkingTalkgroupRowChangedEvent != null)) {
+                    this.TableTrunkingTalkgroupRowChangedEvent(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gi != null)) {
-                    this.gi(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
+                if ((this.TableTrunkingTalkgroupRowChangingEvent != null)) {
+                    this.TableTrunkingTalkgroupRowChangingEvent(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gl != null)) {
-                    this.gl(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
+                if ((this.TableTrunkingTalkgroupRowDeletedEvent != null)) {
+                    this.TableTrunkingTalkgroupRowDeletedEvent(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gk != null)) {
-                    this.gk(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
+                if ((this.TableTrunkingTalkgroupRowDeletingEvent != null)) {
+                    this.TableTrunkingTalkgroupRowDeletingEvent(this, new TableTrunkingTalkgroupRowChangeEvent(((TableTrunkingTalkgroupRow)(e.Row)), e.Action));
                 }
             }
 

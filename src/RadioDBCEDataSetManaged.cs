@@ -629,10 +629,10 @@ namespace Liberty
             private System.Data.DataColumn columnbIsAnnouncementTG;
             private System.Data.DataColumn columnbEncryptionLock;
             private System.Data.DataColumn columnState;
-            private TableTrunkingTalkgroupRowChangeEventHandler gi;
-            private TableTrunkingTalkgroupRowChangeEventHandler gj;
-            private TableTrunkingTalkgroupRowChangeEventHandler gk;
-            private TableTrunkingTalkgroupRowChangeEventHandler gl;
+            private TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowChangingEvent;
+            private TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowChangedEvent;
+            private TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowDeletingEvent;
+            private TableTrunkingTalkgroupRowChangeEventHandler TableTrunkingTalkgroupRowDeletedEvent;
         }
     }
 }
