@@ -820,7 +820,7 @@ namespace Liberty
             }
         }
 
-        private void testCallback(int percentComplete)
+        private void enablerDownloadProgress(int percentComplete)
         {
             // Value must lie within the bar's Minimum and Maximum, or the setter throws.
             ProgressBarEnabler.Value = percentComplete;
@@ -843,7 +843,7 @@ namespace Liberty
                     if (userResponse == DialogResult.Yes)
                     {
                         this.ProgressBarEnabler.Visible = true;
-                        remoteData.DownloadEnablerDatabase(testCallback);
+                        remoteData.DownloadEnablerDatabase(enablerDownloadProgress);
                         message = "Feature database has been successfully downloaded.";
                         MessageBox.Show(message, "Data successfully downloaded.", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.ProgressBarEnabler.Visible = false;
@@ -852,7 +852,7 @@ namespace Liberty
                 else
                 {
                     this.ProgressBarEnabler.Visible = true;
-                    remoteData.DownloadEnablerDatabase(testCallback);
+                    remoteData.DownloadEnablerDatabase(enablerDownloadProgress);
                     message = "Feature database has been successfully downloaded.";
                     MessageBox.Show(message, "Data successfully downloaded.", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.ProgressBarEnabler.Visible = false;

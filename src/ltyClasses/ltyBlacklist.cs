@@ -76,18 +76,18 @@ namespace Liberty.ltyClasses
         /// </summary>
         public static bool IsAllowed(E_Blacklist_Type type, string strVersion)
         {
-            bool allowedToIrd = true;
+            bool allowed = true;
             List<string> blacklist = GetList(type);
             for (int i = 0; i < blacklist.Count; i++)
             {
                 Regex regex = new Regex(blacklist[i]);
                 if (regex.IsMatch(strVersion))
                 {
-                    allowedToIrd = false;
+                    allowed = false;
                     break;
                 }
             }
-            return allowedToIrd;
+            return allowed;
         }
 
         public enum E_Blacklist_Type

@@ -227,13 +227,13 @@ namespace Liberty.ltyClasses
 
 		public void NameControls(BindingNavigator myNavigator, string replaceStr, string formName)
 		{
-			foreach (ToolStripItem ayb in myNavigator.Items)
+			foreach (ToolStripItem item in myNavigator.Items)
 			{
 				
-				if( ayb is ToolStripButton ) 
-					(( ToolStripButton )ayb).ToolTipText = (( ToolStripButton )ayb).ToolTipText.Replace(replaceStr, formName);
-				if( ayb is ToolStripComboBox ) 
-					(( ToolStripComboBox )ayb).ToolTipText = (( ToolStripComboBox )ayb).ToolTipText.Replace(replaceStr, formName);
+				if( item is ToolStripButton ) 
+					(( ToolStripButton )item).ToolTipText = (( ToolStripButton )item).ToolTipText.Replace(replaceStr, formName);
+				if( item is ToolStripComboBox ) 
+					(( ToolStripComboBox )item).ToolTipText = (( ToolStripComboBox )item).ToolTipText.Replace(replaceStr, formName);
 			}
 		}
 
@@ -260,21 +260,21 @@ namespace Liberty.ltyClasses
 
 		public void NameControls(ContextMenuStrip myStrip, string replaceStr, string formName)
 		{
-			foreach (ToolStripItem ayb in myStrip.Items)
+			foreach (ToolStripItem item in myStrip.Items)
 			{
-				ayb.Text = ayb.Text.Replace(replaceStr, formName);
+				item.Text = item.Text.Replace(replaceStr, formName);
 			}
 
 		}
 
 		public void NameControls(Panel myPanel, string replaceStr, string formName)
 		{
-			foreach (Control ccp in myPanel.Controls)
+			foreach (Control control in myPanel.Controls)
 			{				
-				if( ccp is Label )
-					ccp.Text = ccp.Text.Replace(replaceStr, formName);
-				else if( ccp is LinkLabel )
-					ccp.Text = ccp.Text.Replace(replaceStr, formName);
+				if( control is Label )
+					control.Text = control.Text.Replace(replaceStr, formName);
+				else if( control is LinkLabel )
+					control.Text = control.Text.Replace(replaceStr, formName);
 
 			}
 		}

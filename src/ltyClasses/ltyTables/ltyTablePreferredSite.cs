@@ -45,28 +45,28 @@ namespace Liberty.ltyClasses.ltyTables
         /// </summary>
         public override int AddDefault(params object[] paramlist)
         {
-            RadioDBCEDataSet.PreferredSitesRow iotd = (RadioDBCEDataSet.PreferredSitesRow)myTable.NewRow();
+            RadioDBCEDataSet.PreferredSitesRow newRow = (RadioDBCEDataSet.PreferredSitesRow)myTable.NewRow();
             if (paramlist == null || paramlist.Length == 0)
                 paramlist = new object[] { -1, -1 };
 
             // create new primary key and tag name based on prior row entry in the same table
-            int oldPrimaryKey = (int)iotd[myTable.IdColumn];
-            String tagNotches = (ltyObjectManager.GetIdFromPrimaryKey(oldPrimaryKey) + 1).ToString();
+            int oldPrimaryKey = (int)newRow[myTable.IdColumn];
+            String tagNumber = (ltyObjectManager.GetIdFromPrimaryKey(oldPrimaryKey) + 1).ToString();
 
             // based on max number of rows expected to be inserted in the 
             // given table fill in  required zeros to generate a unique key
-            int numDigitsInString = tagNotches.Length;
+            int numDigitsInString = tagNumber.Length;
             int numDigitsReqd = (this.MaxCount).ToString().Length;
             if (numDigitsReqd > numDigitsInString)
-                tagNotches = new String('0', numDigitsReqd - numDigitsInString) + tagNotches;
+                tagNumber = new String('0', numDigitsReqd - numDigitsInString) + tagNumber;
 
             int newPrimaryKey = ltyObjectManager.CreatePrimaryKey(m_ObjectType, oldPrimaryKey);
-            iotd[myTable.IdColumn] = newPrimaryKey;
-            iotd[myTable.PersonalityIdColumn] =  paramlist[0].ToString();
+            newRow[myTable.IdColumn] = newPrimaryKey;
+            newRow[myTable.PersonalityIdColumn] =  paramlist[0].ToString();
             if (paramlist.Length > 1) 
-                iotd[myTable.SiteIdColumn] =  paramlist[1]; 
+                newRow[myTable.SiteIdColumn] =  paramlist[1]; 
             
-            myTable.Rows.Add(iotd);
+            myTable.Rows.Add(newRow);
             return newPrimaryKey;
         }
 

@@ -43,29 +43,29 @@ namespace Liberty.ltyClasses.ltyTables
         /// </summary>
         public override int AddDefault(params object[] paramlist)
         {
-            RadioDBCEDataSet.TableStatusMsgListRow iotd = (RadioDBCEDataSet.TableStatusMsgListRow)myTable.NewRow();
+            RadioDBCEDataSet.TableStatusMsgListRow newRow = (RadioDBCEDataSet.TableStatusMsgListRow)myTable.NewRow();
 
             // create new primary key and tag name based on prior row entry in the same table
-            int oldPrimaryKey = (int)iotd[myTable.IdColumn];
-            String tagNotches = (ltyObjectManager.GetIdFromPrimaryKey(oldPrimaryKey) + 1).ToString();
+            int oldPrimaryKey = (int)newRow[myTable.IdColumn];
+            String tagNumber = (ltyObjectManager.GetIdFromPrimaryKey(oldPrimaryKey) + 1).ToString();
 
             // based on max number of rows expected to be inserted in the 
             // given table fill in  required zeros to generate a unique key
-            int numDigitsInString = tagNotches.Length;
+            int numDigitsInString = tagNumber.Length;
             // The number is padded to MaxCount's digit count. With MaxCount 100 and a next id of
-            // 7, tagNotches is "007". Ids with more digits than that are left as they are.
+            // 7, tagNumber is "007". Ids with more digits than that are left as they are.
             int numDigitsReqd = (this.MaxCount).ToString().Length;
             if (numDigitsReqd > numDigitsInString)
-                tagNotches = new String('0', numDigitsReqd - numDigitsInString) + tagNotches;
+                tagNumber = new String('0', numDigitsReqd - numDigitsInString) + tagNumber;
 
-            iotd[myTable.TagColumn] = this.GetNickName() + tagNotches;
+            newRow[myTable.TagColumn] = this.GetNickName() + tagNumber;
             int newPrimaryKey = ltyObjectManager.CreatePrimaryKey(m_ObjectType, oldPrimaryKey);
-            iotd[myTable.IdColumn] = newPrimaryKey;
-            iotd[myTable.OwnerIdColumn] = paramlist[0].ToString(); 
+            newRow[myTable.IdColumn] = newPrimaryKey;
+            newRow[myTable.OwnerIdColumn] = paramlist[0].ToString(); 
             if (paramlist.Length > 1)
-                iotd[myTable.TypeColumn] =  paramlist[1].ToString(); 
+                newRow[myTable.TypeColumn] =  paramlist[1].ToString(); 
 
-            myTable.Rows.Add(iotd);
+            myTable.Rows.Add(newRow);
             return newPrimaryKey;
         }
 

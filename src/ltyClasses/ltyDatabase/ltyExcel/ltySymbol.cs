@@ -129,9 +129,9 @@ namespace Liberty.ltyClasses.ltyDatabase.ltyExcel
             {
                 foreach (KeyValuePair<ltyObjectManager.E_Object_t, Dictionary<string, Symbol>> kvp in mapSymbolTypeToMapSymbolNameToSymbol)
                 {
-                    foreach (KeyValuePair<string, Symbol> pvk in kvp.Value)
+                    foreach (KeyValuePair<string, Symbol> nameAndSymbol in kvp.Value)
                     {
-                        yield return pvk.Value;
+                        yield return nameAndSymbol.Value;
                     }
                 }
             }
