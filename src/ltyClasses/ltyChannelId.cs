@@ -125,7 +125,7 @@ namespace Liberty.ltyClasses
         {
             string tempStr = myDBRow.ChannelSpacing.ToString();
             double tempDouble = Convert.ToDouble(tempStr);
-            tempDouble /= 1000;
+            tempDouble /= SCALE_KHZ;
             return tempDouble.ToString("F3");
         }
 

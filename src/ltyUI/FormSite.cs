@@ -667,7 +667,7 @@ namespace Liberty.ltyUI
                         // text nothing is set and ParsingApplied stays false, so the grid's own
                         // parsing runs.
                         int value = System.Convert.ToInt32(e.Value.ToString(), 16);
-                        e.Value = (object)value;
+                        e.Value = value;
                         e.ParsingApplied = true;
                     }
                     catch

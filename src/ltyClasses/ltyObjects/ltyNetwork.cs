@@ -985,12 +985,8 @@ namespace Liberty.ltyClasses.ltyObjects
 
         #region Bounds on values
 
-        /// <summary>
-        /// These literal bounds repeat the CONVENTIONAL_EMERGENCY_* constants at the end of the
-        /// class, so change both together.
-        /// </summary>
-        public static readonly ltyRange<int> conventionalEmergencyPoliteRetryCounterRange = new ltyRange<int>(1, 15);  /* Decimal */
-        public static readonly ltyRange<int> conventionalEmergencyImpoliteRetryCounterRange = new ltyRange<int>(0, 5);    /* Decimal */
+        public static readonly ltyRange<int> conventionalEmergencyPoliteRetryCounterRange = new ltyRange<int>(CONVENTIONAL_EMERGENCY_POLITE_RETRY_COUNTER_MIN, CONVENTIONAL_EMERGENCY_POLITE_RETRY_COUNTER_MAX);  /* Decimal */
+        public static readonly ltyRange<int> conventionalEmergencyImpoliteRetryCounterRange = new ltyRange<int>(CONVENTIONAL_EMERGENCY_IMPOLITE_RETRY_COUNTER_MIN, CONVENTIONAL_EMERGENCY_IMPOLITE_RETRY_COUNTER_MAX);    /* Decimal */
 
         /// <summary>
         /// Validation compares against these exact strings, coerceHotMicDuration returns them, and
@@ -1042,10 +1038,7 @@ namespace Liberty.ltyClasses.ltyObjects
             new ltyRange<int>(RADIO_HOLDOFF_TIME_MIN, RADIO_HOLDOFF_TIME_MAX);
         public static readonly ltyRange<int> trunkingAdjacentRssiPeriodRange =
             new ltyRange<int>(ADJACENT_RSSI_PERIOD_MIN, ADJACENT_RSSI_PERIOD_MAX);
-        /// <summary>
-        /// The literal 0 to 255 repeats RSSI_THRESHOLD_MIN and MAX.
-        /// </summary>
-        public static readonly ltyRange<int> trunkingRssiThresholdRange = new ltyRange<int>(0, 255);
+        public static readonly ltyRange<int> trunkingRssiThresholdRange = new ltyRange<int>(RSSI_THRESHOLD_MIN, RSSI_THRESHOLD_MAX);
 
         /// <summary>
         /// The bounds and step come from the TX_TIMEOUT_TIMER constants. "Off" lies outside the
@@ -1077,11 +1070,8 @@ namespace Liberty.ltyClasses.ltyObjects
         /// </summary>
         public static readonly ltySteppedRange mdcSystemPreTimeRange = // In milliseconds
             new ltySteppedRange(MDC_SYSTEM_PRE_TIME_MIN, MDC_SYSTEM_PRE_TIME_MAX, MDC_SYSTEM_PRE_TIME_STEP);
-        /// <summary>
-        /// The literal 0 to 15 repeats MDC_EMERGENCY_IMPOLITE_RETRY_COUNTER_MIN and MAX.
-        /// </summary>
         public static readonly ltyRange<int> mdcEmergencyImpoliteRetryCounterRange =
-            new ltyRange<int>(0, 15);
+            new ltyRange<int>(MDC_EMERGENCY_IMPOLITE_RETRY_COUNTER_MIN, MDC_EMERGENCY_IMPOLITE_RETRY_COUNTER_MAX);
 
         public enum E_MdcEmergencyHotMicDuration_t
         {
