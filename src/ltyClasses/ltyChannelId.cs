@@ -81,11 +81,7 @@ namespace Liberty.ltyClasses
         {
             DataRow = curRow;
             myDBRow = curRow;
-            baseRF = new ltyGenericFreq("Base RF", myDBRow.BaseFrequency.ToString(), 136000000L, 869000000L, 5, SCALE_MHZ, false, false);
-            bandwidth = new ltyGenericFreq("Bandwidth", myDBRow.Bandwidth.ToString(), CHANNEL_SPACING_MIN, 63875L, CHANNEL_SPACING_STEP, SCALE_KHZ, false, false);
-             txOffset=new ltyGenericFreq("TxOffset", myDBRow.TxOffset.ToString(), TX_OFFSET_MIN, TX_OFFSET_MAX, TX_OFFSET_MIN, SCALE_MHZ, true, true);
-            
-            channelSpacing = new ltyGenericFreq("Channel Spacing", myDBRow.ChannelSpacing.ToString(), CHANNEL_SPACING_MIN, CHANNEL_SPACING_MAX, CHANNEL_SPACING_DEFAULT, SCALE_KHZ, false, false);
+            InitFreqs();
         }
 
         public ltyChannelId(Liberty.ltyClasses.ltyObjects.ltyObject myLtyObject) : base(myLtyObject.DataRow)
