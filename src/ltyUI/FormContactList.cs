@@ -469,9 +469,6 @@ namespace Liberty.ltyUI
 
                 if (myDBManager.CanAdd(1, ltyObjectManager.E_Object_t.E_ContactNetworkList, ref failString))
                 {
-                    int iCount = bindingSourceContactNetworks.Count;
-                    List<ltyNetwork> allNetworks = myDBManager.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All);
-                    int networkId = iCount < allNetworks.Count ? allNetworks[iCount].GetId() : -1;
                     // This is -1 when the contact already has a row for every network.
                     int iNextContactNetworkId = GetNextContactNetworkId();
                     int iContactId = m_CurrentContact.GetId();
