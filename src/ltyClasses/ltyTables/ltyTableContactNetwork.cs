@@ -40,8 +40,9 @@ namespace Liberty.ltyClasses.ltyTables
             RadioDBCEDataSet.TableContactNetworkListRow refRow = (RadioDBCEDataSet.TableContactNetworkListRow)myTable.NewRow();
 
             // The Excel import gives no paramlist: owner and network are then read from the sheet.
-            int ownerPrimaryKey = (paramlist == null || paramlist.Length == 0) ? -1 : ((int)paramlist[0]);
-            int networkPrimaryKey = (paramlist == null || paramlist.Length == 0) ? -1 : ((int)paramlist[1]);
+            bool noParams = paramlist == null || paramlist.Length == 0;
+            int ownerPrimaryKey = noParams ? -1 : ((int)paramlist[0]);
+            int networkPrimaryKey = noParams ? -1 : ((int)paramlist[1]);
 
             ///////////////////////////////Name and prefix construction///////////////////////////////
             int Id = ((int)refRow[((RadioDBCEDataSet.TableContactNetworkListDataTable)(myTable)).IdColumn]);

@@ -35,9 +35,10 @@ namespace Liberty.ltyClasses.ltyTables
             newRow[myTable.IdColumn] = primaryKey;
             newRow[myTable.TagColumn] = GetNickName() + number;
             // The Excel import adds each row with no parameters and then fills it from the sheet.
-            newRow[myTable.OwnerIdColumn] = (paramlist == null || paramlist.Length == 0) ? -1 : (int)paramlist[0];
-            newRow[myTable.IndexColumn] = (paramlist == null || paramlist.Length == 0) ? 0 : (int)paramlist[1];
-            newRow[myTable.ObjectIdColumn] = (paramlist == null || paramlist.Length == 0) ? -1 : (int)paramlist[2];
+            bool noParams = paramlist == null || paramlist.Length == 0;
+            newRow[myTable.OwnerIdColumn] = noParams ? -1 : (int)paramlist[0];
+            newRow[myTable.IndexColumn] = noParams ? 0 : (int)paramlist[1];
+            newRow[myTable.ObjectIdColumn] = noParams ? -1 : (int)paramlist[2];
             myTable.Rows.Add(newRow);
             return primaryKey;
         }
