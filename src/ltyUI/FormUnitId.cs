@@ -446,13 +446,28 @@ namespace Liberty.ltyUI
             DataGridViewCell cell = dataGridViewNetwork[e.ColumnIndex, e.RowIndex];
 
 
-            // Only the MDC column is checked here, and only when the value differs from the cell's.
+            // The ID columns are checked only when the value differs from the cell's: MDC as hex,
+            // the others as whole numbers, which Ok and closing read with Convert.ToInt32.
             // Setting e.Cancel keeps focus in the cell until the value passes.
             if ((cell.ColumnIndex == DataGridViewColumnMDCUnitId.Index) && !e.FormattedValue.Equals(cell.FormattedValue))
             {
                 string errorMessage = "";
                 if (!ValidateMDCUnitId(e.FormattedValue.ToString(), ref errorMessage))
                 {
+                    MessageBox.Show(errorMessage, "Invalid Value !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    dataGridViewNetwork.Rows[e.RowIndex].ErrorText = errorMessage;
+                    e.Cancel = true;
+                    return;
+                }
+                dataGridViewNetwork.Rows[e.RowIndex].ErrorText = "";
+            }
+            else if ((cell.ColumnIndex == DataGridViewColumnConventionalUnitId.Index || cell.ColumnIndex == DataGridViewColumnTrunkingUnitId.Index
+                || cell.ColumnIndex == DataGridViewColumnOTARRadioRsi.Index) && !e.FormattedValue.Equals(cell.FormattedValue))
+            {
+                int decimalId;
+                if (!int.TryParse(e.FormattedValue.ToString(), out decimalId))
+                {
+                    string errorMessage = cell.OwningColumn.HeaderText + " must be a whole number.";
                     MessageBox.Show(errorMessage, "Invalid Value !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     dataGridViewNetwork.Rows[e.RowIndex].ErrorText = errorMessage;
                     e.Cancel = true;

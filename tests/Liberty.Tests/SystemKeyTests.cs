@@ -113,7 +113,7 @@ namespace Liberty.Tests
         }
 
         [Fact]
-        public void ManageUnitIdsRefusesFFFFTypedInTheMdcCell()
+        public void ManageUnitIdsRefusesFFFFTypedInTheMdcCellAndLettersInTheConventionalCell()
         {
             var db = NewConfiguration();
             var network = db.GetListOfNetworks(ltyNetwork.E_NetworkCapabilityFlags.All)[0];
@@ -129,13 +129,20 @@ namespace Liberty.Tests
                     grid.EditingControl.Text = "FFFF";
                     committed = grid.EndEdit();
                     grid.CancelEdit();
+                    grid.CurrentCell = grid.Rows[0].Cells["DataGridViewColumnConventionalUnitId"];
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = "abc";
+                    committed |= grid.EndEdit();
+                    grid.CancelEdit();
                     form.Close();
                 };
                 messages = MainWindowTests.AnswerMessageBoxes(() => form.ShowDialog());
             }
             Assert.False(committed);
-            Assert.Equal("Invalid Value !: MDC UnitID must be between 0001 and DEEE No F's allowed.", Assert.Single(messages));
+            Assert.Equal(new[] { "Invalid Value !: MDC UnitID must be between 0001 and DEEE No F's allowed.",
+                "Invalid Value !: ConvUnitID must be a whole number." }, messages);
             Assert.Equal(1, network.mdcUnitId);
+            Assert.Equal(1, network.conventionalUnitId);
         }
 
         [Fact]
