@@ -90,13 +90,17 @@ namespace Liberty.ltyClasses
             crc = ltyCRC32.Calc_CRC32(crc, myNode.Name);
 
 
-            // A lone child is not recursed into: only its Value counts, and an element's Value is
-            // null, so a single child element adds nothing.
+            // A lone child adds its Value, as the text of a column does; a lone child element,
+            // whose Value is null, is walked like any other.
             if (myNode.ChildNodes.Count == 1)
             {
                if (myNode.ChildNodes[0].Value != null)
                {
                   crc = ltyCRC32.Calc_CRC32(crc, myNode.ChildNodes[0].Value.ToString());
+               }
+               else
+               {
+                  crc = TraverseNodesAndCalcCrc_RECURSIVE(crc, myNode.ChildNodes[0]);
                }
 
             }
@@ -129,6 +133,10 @@ namespace Liberty.ltyClasses
                if (myNode.ChildNodes[0].Value != null)
                {
                   valueStr += myNode.ChildNodes[0].Value.ToString();
+               }
+               else
+               {
+                  TraverseNodesAndCalcString(ref valueStr, myNode.ChildNodes[0]);
                }
 
             }

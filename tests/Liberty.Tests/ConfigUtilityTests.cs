@@ -37,6 +37,8 @@ namespace Liberty.Tests
             uint a = crc("<DS><TableBank><Tag>A</Tag><Id>1</Id></TableBank><TableCRC><X>1</X></TableCRC></DS>");
             Assert.Equal(a, crc("<DS><TableBank><Tag>A</Tag><Id>1</Id></TableBank><TableCRC><X>2</X></TableCRC></DS>"));
             Assert.NotEqual(a, crc("<DS><TableBank><Tag>B</Tag><Id>1</Id></TableBank><TableCRC><X>1</X></TableCRC></DS>"));
+            // A lone row and a row with one column are walked too.
+            Assert.NotEqual(crc("<DS><TableBank><Tag>A</Tag></TableBank></DS>"), crc("<DS><TableBank><Tag>B</Tag></TableBank></DS>"));
         }
 
         [Fact]
