@@ -130,7 +130,6 @@ namespace Liberty.Tests
                     committed = grid.EndEdit();
                     grid.CancelEdit();
                     grid.CurrentCell = grid.Rows[0].Cells["DataGridViewColumnConventionalUnitId"];
-                    grid.BeginEdit(false);
                     grid.EditingControl.Text = "abc";
                     committed |= grid.EndEdit();
                     grid.CancelEdit();
